@@ -289,7 +289,7 @@ namespace leerClientes {
          for ( int Y = 1 ; Y <= 12 ; Y++ ) { 
             Tbl.Columns.Add( Sb.mespal(Y), typeof(string));
          }
-         ClassComprobante Cp= new ClassComprobante();
+         classCompPagos Cp = new classCompPagos();
          DataTable Dtr= Cp.RecuperaTabla();
          for (int Y=0 ; Y<Tbl.Rows.Count ; Y++ ) {
             DataRow[] DRow = Dtr.Select("cbtNumero=" + Tbl.Rows[Y]["REGCBT"].ToString() ) ;

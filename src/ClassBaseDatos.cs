@@ -4,7 +4,7 @@ namespace leerClientes
     /// Holds the column layout for every table the program knows, keyed by table name, so one place
     /// decides what each table looks like.
     /// </summary>
-    public class ClassBaseDatos
+    public partial class ClassBaseDatos
     {
         /// <summary>
         /// Returns one row per column. Index 0 is the column name, 1 the type token, 2 the size as

@@ -233,7 +233,7 @@ namespace leerClientes
             DataTable Dt = oCon.TablaConFiltro(Tabla, "select * from " + Tabla + " order by FECHAE desc");
             Dt.Columns.Add("Resp", typeof(int));
             int[] Calculos = new int[6];
-            ClassComprobante oCbt = new ClassComprobante();
+            classCompPagos oCbt = new classCompPagos();
             DataTable Cbt = oCbt.RecuperaTabla();
             int I = Dt.Rows.Count - 1;
             for (; I >= 0; I--)

@@ -89,7 +89,7 @@ namespace leerClientes
         public DataTable DevuelveCliente(string RutCli)
         {
             Subruti oSbrt = new Subruti();
-            DataTable Dt = oSbrt.Tabla("CLIENTES"," WHERE MAEPRUT=" + Rut);
+            DataTable Dt = oSbrt.TablaTodaWere("CLIENTES"," WHERE MAEPRUT=" + Rut);
             DtCli = Dt;
             Llenaclase();
             return Dt;
@@ -122,7 +122,7 @@ namespace leerClientes
         public DataTable DevuelveCliente(string Rut, string Filtro)
         {
             Subruti oSbrt = new Subruti();
-            DataTable Dt = oSbrt.Tabla("CLIENTES", Filtro);
+            DataTable Dt = oSbrt.TablaTodaWere("CLIENTES", Filtro);
             return Dt;
         }
         public DataTable DevuelveCliente(bool ParaAyuda, string Filtro, bool PorRut)

@@ -216,7 +216,7 @@ REGCBT = 0;
             DataTable Dt = bd.TablaConFiltro(Tabla, "select * from " + Tabla + " order by FECHAE desc");
             Dt.Columns.Add("Resp", typeof(int));
             int[] Val = new int[6];
-            ClassComprobante Cl = new ClassComprobante();
+            classCompPagos Cl = new classCompPagos();
             DataTable Dtx = Cl.RecuperaTabla();
             // Rows arrive newest first, so walking from the last index up makes the running
             // balance accumulate from the oldest movement forward. Val[0] is never reset, so each
@@ -273,7 +273,7 @@ REGCBT = 0;
             // cbtCcosto value of a voucher line picks the column, so it must be a number from 1 to
             // 12 for a matching name to exist.
             for (int i = 1; i < 13; i++) { Dt.Columns.Add(sr.mespal(i), typeof(string)); }
-            ClassComprobante Cl = new ClassComprobante();
+            classCompPagos Cl = new classCompPagos();
             DataTable Cbte = Cl.RecuperaTabla();
             DataRow[] Dr; 
             for (int i = 0; i < Dt.Rows.Count; i++)

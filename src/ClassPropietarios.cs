@@ -271,7 +271,7 @@ namespace leerClientes
 
             Subruti Ut = new Subruti();
 
-            DataTable Dt = Ut.Tabla(Tabla, Filtro);
+            DataTable Dt = Ut.TablaTodaWere(Tabla, Filtro);
             return Dt;
 
         }

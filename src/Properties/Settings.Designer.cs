@@ -22,5 +22,24 @@ namespace leerClientes.Properties {
                 return ((string)(this["BaseDatosClientesConnectionString"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Access")]
+        public string BaseDatosDefecto {
+            get {
+                return ((string)(this["BaseDatosDefecto"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ConexionSqlServer {
+            get {
+                return ((string)(this["ConexionSqlServer"]));
+            }
+        }
     }
 }
