@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using leerClientes;
 using Xunit;
 
@@ -27,28 +26,6 @@ namespace leerClientes.Tests
             Assert.Equal("", ClassParametros.ConexionSqlServer);
             Assert.Equal(DateTime.Today.Year, ClassParametros.AnoTrabajo);
             Assert.Equal(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/'), ClassParametros.CarpetaParametros);
-        }
-
-        private class Dueño : Form, IFecha
-        {
-            public string Fecha;
-            public void RecuperaFecha(string Fecha) { this.Fecha = Fecha; }
-        }
-
-        [Fact]
-        public void LaAyudaDeFechaDevuelveElDiaElegidoASuDueñoYSeCierra()
-        {
-            using (var Owner = new Dueño())
-            {
-                var Ayuda = new FormAyudaFecha();
-                Ayuda.Show(Owner);
-                var Dia = new DateTime(2014, 3, 7);
-                typeof(FormAyudaFecha).GetMethod("monthCalendar1_DateSelected", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(Ayuda, new object[] { null, new DateRangeEventArgs(Dia, Dia) });
-
-                Assert.Equal(Dia, Convert.ToDateTime(Owner.Fecha));
-                Assert.True(Ayuda.IsDisposed);
-            }
         }
     }
 }

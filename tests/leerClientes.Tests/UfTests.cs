@@ -1,0 +1,86 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using leerClientes;
+using Xunit;
+
+namespace leerClientes.Tests
+{
+    public class UfTests : BaseDatosTemporal
+    {
+        [Fact]
+        public void GrabarUnaFechaDosVecesLaActualiza()
+        {
+            var Cuf = new ClassUf { UfFecha_ = new DateTime(2014, 3, 7), UfValor_ = 23500.5 };
+            Assert.True(Cuf.Graba());
+            Cuf.UfValor_ = 23600.25;
+            Assert.True(Cuf.Graba());
+
+            Assert.Equal(1, new ClassBaseDatos().TablaConFiltro("Uf", "SELECT * FROM Uf").Rows.Count);
+            Assert.Equal(23600.25, new ClassUf().Devuelve("07-03-2014"));
+        }
+
+        [Fact]
+        public void ElValorSeBuscaPorFechaYUnaFechaSinValorDaCero()
+        {
+            new ClassUf { UfFecha_ = new DateTime(2014, 3, 7), UfValor_ = 23500.5 }.Graba();
+            new ClassUf { UfFecha_ = new DateTime(2014, 3, 8), UfValor_ = 23501.5 }.Graba();
+
+            var Cuf = new ClassUf();
+            Assert.Equal(23501.5, Cuf.Devuelve("08-03-2014"));
+            Assert.Equal(0, Cuf.Devuelve("09-03-2014"));
+        }
+
+        [Fact]
+        public void LaGrillaDelAñoMuestraCadaValorEnSuDiaYMes()
+        {
+            new ClassUf { UfFecha_ = new DateTime(2014, 3, 7), UfValor_ = 23500.5 }.Graba();
+            new ClassUf { UfFecha_ = new DateTime(2015, 3, 7), UfValor_ = 24500.5 }.Graba();
+
+            DataTable Grilla = new ClassUf().RecupAño("2014");
+
+            Assert.Equal(31, Grilla.Rows.Count);
+            Assert.Equal(23500.5, Grilla.Rows[6]["Mes03"]);
+            Assert.Equal(0.0, Grilla.Rows[6]["Mes04"]);
+            Assert.Equal(0.0, Grilla.Rows[7]["Mes03"]);
+        }
+
+        [Fact]
+        public void ElLibroDelAñoSeLeeConSusColumnasDiaYMeses()
+        {
+            string Libro = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos", "uf2014.xls");
+            DataTable Hoja = new ClassUf().UfDesdeExcel(Libro, "UF 2014");
+
+            Assert.Equal(31, Hoja.Rows.Count);
+            Assert.Equal("1", Hoja.Rows[0]["Día"].ToString());
+            Assert.Equal(23320.5, Convert.ToDouble(Hoja.Rows[0]["Ene"].ToString()));
+            Assert.Equal(23541.0, Convert.ToDouble(Hoja.Rows[1]["Dic"].ToString()));
+        }
+
+        [Fact]
+        public void LaAyudaDeFechaLlenaLaFechaDeFormUfQueMuestraSuValor()
+        {
+            new ClassUf { UfFecha_ = new DateTime(2014, 3, 7), UfValor_ = 23500.5 }.Graba();
+            using (var Uf = new FormUf())
+            {
+                Uf.Show();
+                var Ayuda = new FormAyudaFecha();
+                Ayuda.Show(Uf);
+                var Dia = new DateTime(2014, 3, 7);
+                typeof(FormAyudaFecha).GetMethod("monthCalendar1_DateSelected", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Ayuda, new object[] { null, new DateRangeEventArgs(Dia, Dia) });
+
+                Assert.True(Ayuda.IsDisposed);
+                Assert.Equal(Dia, Convert.ToDateTime(Control(Uf, "texFecha").Text));
+                Assert.Equal(23500.5, Convert.ToDouble(Control(Uf, "texValor").Text));
+            }
+        }
+
+        private static Control Control(Form Formulario, string Nombre)
+        {
+            return Formulario.Controls.Find(Nombre, true)[0];
+        }
+    }
+}
