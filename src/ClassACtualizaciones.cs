@@ -26,6 +26,11 @@ namespace leerClientes
         string Tabla = "Actualizaciones";
         bool Nuevo;
 
+        public ClassACtualizaciones()
+        {
+            new ClassBaseDatos().ValidaBd(Tabla);
+        }
+
         DataTable DtAct = new DataTable();
         DataTable DtActs = new DataTable();
         //-----------------------------------------------------------------------

@@ -29,6 +29,11 @@ namespace leerClientes
         string InsUpd;
         string Were;
 
+        public ClassActualiza()
+        {
+            new ClassBaseDatos().ValidaBd(Tabla);
+        }
+
         /// <summary>
         /// Only these column names are accepted by Actualiza. Any other name is refused rather than
         /// placed into the SQL text.

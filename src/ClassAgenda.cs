@@ -25,6 +25,11 @@ namespace leerClientes
         string Were;
         bool Nuevo;
         string RSocial;
+
+        public ClassAgenda()
+        {
+            new ClassBaseDatos().ValidaBd(Tabla);
+        }
         //-----------------------------------------------------------------------
         public long AGID_
         {

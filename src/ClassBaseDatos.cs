@@ -141,6 +141,7 @@ namespace leerClientes
 
                 //CONTAPER.Comprobantes   --- > Posicion de Datos :  23 REGISTROS
                 case "Comprobantes":
+                case "CompNoConcil":
                     // The comment above counts 23 entries, and that count must match the
                     // declaration. Keep the row order if callers reach columns by position, e.g.
                     // cbtDebe is at index 9 and cbtHaber at index 10.
@@ -1098,6 +1099,79 @@ namespace leerClientes
                                                { "BORR","ENTERO", "0", "SI"}};
                     break;
 
+
+                //CLIENTES: las 93 columnas del CLIENTESDataTable de datasetProyecto
+                case "CLIENTES":
+                    Datos = new string[93, 4] {
+                                               { "MAEPRUT", "ENTERO", "0", "NO" }, { "MAEPDIV", "CARACTER", "1", "SI" }, { "MAEPCOD", "ENTERO", "0", "SI" }, { "MAEPRAS", "CARACTER", "40", "SI" },
+                                               { "MAEPAPE", "CARACTER", "40", "SI" }, { "MAEPAPM", "CARACTER", "40", "SI" }, { "MAEPDIR", "CARACTER", "40", "SI" }, { "MAEPNUM", "CARACTER", "6", "SI" },
+                                               { "MAEPOFI", "CARACTER", "6", "SI" }, { "MAEPCOM", "CARACTER", "15", "SI" }, { "MAEPCIU", "CARACTER", "15", "SI" }, { "MAEPREL", "CARACTER", "40", "SI" },
+                                               { "MAEPRLM", "CARACTER", "40", "SI" }, { "MAEPRLN", "CARACTER", "40", "SI" }, { "MAEPRRL", "ENTERO", "0", "SI" }, { "MAEPDRL", "CARACTER", "1", "SI" },
+                                               { "MAEPATS", "CARACTER", "40", "SI" }, { "MAEPFON", "CARACTER", "15", "SI" }, { "MAEPTEX", "CARACTER", "15", "SI" }, { "MAEPFAX", "CARACTER", "15", "SI" },
+                                               { "MAEPSCO", "BOOL", "0", "SI" }, { "MAEPSCT", "BOOL", "0", "SI" }, { "MAEPSCP", "BOOL", "0", "SI" }, { "MAEPSCV", "BOOL", "0", "SI" },
+                                               { "MAEPSCC", "BOOL", "0", "SI" }, { "MAEPSVV", "BOOL", "0", "SI" }, { "MAEPSHH", "BOOL", "0", "SI" }, { "MAEPSAF", "BOOL", "0", "SI" },
+                                               { "MAEPSCN", "BOOL", "0", "SI" }, { "MAEPSSS", "BOOL", "0", "SI" }, { "MAEPSII", "BOOL", "0", "SI" }, { "MAEPSBB", "BOOL", "0", "SI" },
+                                               { "MAEPSRT", "BOOL", "0", "SI" }, { "MAEPSFU", "BOOL", "0", "SI" }, { "MAEPSFA", "BOOL", "0", "SI" }, { "MAEPSOO", "CARACTERLARGO", "0", "SI" },
+                                               { "MAEPCCA", "ENTERO", "0", "SI" }, { "MAEPMUT", "ENTERO", "0", "SI" }, { "MAEPADI", "ENTERO", "0", "SI" }, { "MAEPCOC", "ENTERO", "0", "SI" },
+                                               { "MAEPPPM", "ENTERO", "0", "SI" }, { "MAEPFEC", "FECHA", "0", "SI" }, { "MAEPUSU", "CARACTER", "10", "SI" }, { "MAEPACT", "CARACTER", "1", "SI" },
+                                               { "MAEPSUE", "ENTERO", "0", "SI" }, { "MAEPGRA", "ENTERO", "0", "SI" }, { "MAEPHEX", "ENTERO", "0", "SI" }, { "MAEPBON", "ENTERO", "0", "SI" },
+                                               { "MAEPOTI", "ENTERO", "0", "SI" }, { "MAEPAFA", "ENTERO", "0", "SI" }, { "MAEPCOL", "ENTERO", "0", "SI" }, { "MAEPMOV", "ENTERO", "0", "SI" },
+                                               { "MAEPONI", "ENTERO", "0", "SI" }, { "MAEPAFP", "ENTERO", "0", "SI" }, { "MAEPISA", "ENTERO", "0", "SI" }, { "MAEPCCF", "ENTERO", "0", "SI" },
+                                               { "MAEPMTL", "ENTERO", "0", "SI" }, { "MAEPINP", "ENTERO", "0", "SI" }, { "MAEPODE", "ENTERO", "0", "SI" }, { "MAEPIMU", "ENTERO", "0", "SI" },
+                                               { "MAEPSXP", "ENTERO", "0", "SI" }, { "MAEPVTA", "ENTERO", "0", "SI" }, { "MAEPPRO", "ENTERO", "0", "SI" }, { "MAEPCTE", "ENTERO", "0", "SI" },
+                                               { "MAEPIVC", "ENTERO", "0", "SI" }, { "MAEPIVD", "ENTERO", "0", "SI" }, { "MAEPHXP", "ENTERO", "0", "SI" }, { "MAEP10P", "ENTERO", "0", "SI" },
+                                               { "MAEPANT", "ENTERO", "0", "SI" }, { "MAEPACE", "CARACTER", "10", "SI" }, { "MAEPREG", "CARACTER", "10", "SI" }, { "MAEPAPO", "ENTERO", "0", "SI" },
+                                               { "MAEP2PO", "ENTERO", "0", "SI" }, { "BORR", "ENTERO", "0", "SI" }, { "MAEPCLB", "ENTERO", "0", "SI" }, { "MAEPADH", "ENTERO", "0", "SI" },
+                                               { "MAEP16P", "ENTERO", "0", "SI" }, { "MAEP24P", "ENTERO", "0", "SI" }, { "MAEPDEC", "ENTERO", "0", "SI" }, { "MAEPCTB", "ENTERO", "0", "SI" },
+                                               { "MAEPRTE", "ENTERO", "0", "SI" }, { "MAEP1RA", "ENTERO", "0", "SI" }, { "MAEP2DA", "ENTERO", "0", "SI" }, { "MAEPCSI", "ENTERO", "0", "SI" },
+                                               { "MAEPPTA", "ENTERO", "0", "SI" }, { "MAEPSAN", "ENTERO", "0", "SI" }, { "MAEPACC", "ENTERO", "0", "SI" }, { "MAEPDES", "FECHA", "0", "SI" },
+                                               { "MAEPHAS", "FECHA", "0", "SI" }, { "MAEPUAC", "FECHA", "0", "SI" }, { "MAEPWCO", "BOOL", "0", "SI" }, { "MAEPWLI", "BOOL", "0", "SI" },
+                                               { "MAEPFST", "BOOL", "0", "SI" }
+                    };
+                    break;
+
+                case "CONTACTOS":
+                    Datos = new string[12, 4] { { "CONTRUT", "ENTERO", "0", "NO" }, { "CONTRAS", "CARACTER", "40", "SI" }, { "CONTFONO1", "CARACTER", "15", "SI" }, { "CONTFONO2", "CARACTER", "15", "SI" },
+                                                { "CONTFONO3", "CARACTER", "15", "SI" }, { "CONTCELU1", "CARACTER", "15", "SI" }, { "CONTCELU2", "CARACTER", "15", "SI" }, { "CONTMAIL1", "CARACTER", "60", "SI" },
+                                                { "CONTMAIL2", "CARACTER", "60", "SI" }, { "CONTMAIL3", "CARACTER", "60", "SI" }, { "CONTCARGO", "CARACTER", "40", "SI" }, { "CONTOBSER", "CARACTERLARGO", "0", "SI" } };
+                    break;
+
+                case "AGENDA":
+                    Datos = new string[9, 4] { { "AGID", "NUMEROLARGO", "0", "NO" }, { "AGFECHA", "FECHA", "0", "SI" }, { "AGRUT", "ENTERO", "0", "SI" }, { "AGOBSER", "CARACTERLARGO", "0", "SI" },
+                                               { "AGCONTA1", "CARACTER", "40", "SI" }, { "AGTELEF1", "CARACTER", "15", "SI" }, { "AGTELEF2", "CARACTER", "15", "SI" }, { "AGCELULA", "CARACTER", "15", "SI" },
+                                               { "AGMAIL", "CARACTER", "60", "SI" } };
+                    break;
+
+                case "TEAMVIEW":
+                    Datos = new string[10, 4] { { "RUT", "ENTERO", "0", "NO" }, { "DESDE", "FECHA", "0", "SI" }, { "HASTA", "FECHA", "0", "SI" }, { "CONTACTO", "CARACTER", "40", "SI" },
+                                                { "DESCRIP", "CARACTERLARGO", "0", "SI" }, { "TARIFA", "DECIMAL", "0", "SI" }, { "UF", "DECIMAL", "0", "SI" }, { "MONTO", "ENTERO", "0", "SI" },
+                                                { "FACT", "ENTERO", "0", "SI" }, { "PAGO", "FECHA", "0", "SI" } };
+                    break;
+
+                case "PENDIENTES":
+                    Datos = new string[12, 4] { { "PENID", "NUMEROLARGO", "0", "NO" }, { "PENHORA", "FECHA", "0", "SI" }, { "PENTIPO", "ENTERO", "0", "SI" }, { "PENPRI", "ENTERO", "0", "SI" },
+                                                { "PENRUT", "ENTERO", "0", "SI" }, { "PENTIE", "ENTERO", "0", "SI" }, { "PENDES", "CARACTERLARGO", "0", "SI" }, { "PENOBS", "CARACTERLARGO", "0", "SI" },
+                                                { "PENSTA", "ENTERO", "0", "SI" }, { "PENFEE", "FECHA", "0", "SI" }, { "PENFEP", "FECHA", "0", "SI" }, { "PENFET", "FECHA", "0", "SI" } };
+                    break;
+
+                case "PendDetalle":
+                    Datos = new string[5, 4] { { "PENID", "NUMEROLARGO", "0", "NO" }, { "PENRUT", "ENTERO", "0", "SI" }, { "PENDES", "CARACTERLARGO", "0", "SI" }, { "PENFEE", "FECHA", "0", "SI" },
+                                               { "PENHORA", "FECHA", "0", "SI" } };
+                    break;
+
+                case "Actualizar":
+                    Datos = new string[8, 4] { { "Codigo", "CARACTER", "20", "NO" }, { "Cliente", "ENTERO", "0", "NO" }, { "Nombre", "CARACTER", "60", "SI" }, { "Aceptado", "ENTERO", "0", "SI" },
+                                               { "Hecho", "ENTERO", "0", "SI" }, { "Pagado", "ENTERO", "0", "SI" }, { "PrecioUf", "DECIMAL", "0", "SI" }, { "PrecioPesos", "ENTERO", "0", "SI" } };
+                    break;
+
+                case "Actualizaciones":
+                    Datos = new string[7, 4] { { "Codigo", "CARACTER", "20", "NO" }, { "Fecha", "FECHA", "0", "SI" }, { "Descrip", "CARACTER", "60", "SI" }, { "DescripL", "CARACTERLARGO", "0", "SI" },
+                                               { "Correo", "CARACTERLARGO", "0", "SI" }, { "PrecioUf", "DECIMAL", "0", "SI" }, { "EnOfired", "BOOL", "0", "SI" } };
+                    break;
+
+                case "Ayudas":
+                    Datos = new string[4, 4] { { "Codigo", "CARACTER", "20", "SI" }, { "Codigo1", "CARACTER", "20", "SI" }, { "Nombre", "CARACTERLARGO", "0", "SI" }, { "Descripcion", "CARACTERLARGO", "0", "SI" } };
+                    break;
 
                 //CONTAPER.CARPETAS
                 case "CARPETAS":

@@ -6,6 +6,10 @@ namespace leerClientes
 {
     class ClassClientes
     {
+        public ClassClientes()
+        {
+            new ClassBaseDatos().ValidaBd(Tablas.CLIENTES.ToString());
+        }
         private int Rut;
         public int Cli_Rut
         {

@@ -22,6 +22,11 @@ namespace leerClientes
         string Observ;
         DataTable Contactos;
 
+        public ClassContactos()
+        {
+            new ClassBaseDatos().ValidaBd("CONTACTOS");
+        }
+
         /// <summary>
         /// Reads every contact row whose CONTRUT matches the given value; the value goes in as an
         /// OleDb positional parameter, so quotes in it need no escaping.

@@ -137,6 +137,8 @@ namespace leerClientes
             ClassBaseDatos Bd = new ClassBaseDatos();
 
             Bd.ValidaBd(Tabla);
+            Bd.ValidaBd(Tablas.Comprobantes.ToString());
+            Bd.ValidaBd("CompNoConcil");
         }
         #endregion
 

@@ -40,6 +40,12 @@ namespace leerClientes
         string RSocial;
         bool Nuevo, GrabaEncab;
 
+        public ClassPrendientes()
+        {
+            new ClassBaseDatos().ValidaBd("PENDIENTES");
+            new ClassBaseDatos().ValidaBd("PendDetalle");
+        }
+
         public long PENID_
         {
             get { return PENID; }

@@ -82,6 +82,11 @@ namespace leerClientes
         private string Were;
         private string InsUpd;
         private string Tabla = "TEAMVIEW";
+
+        public ClassTeamv()
+        {
+            new ClassBaseDatos().ValidaBd(Tabla);
+        }
         private System.Data.DataTable DtTEAMVIEW;
 
         public bool Graba()
