@@ -66,7 +66,7 @@ namespace leerClientes {
 
             // Folder entries such as "clientes/cliente_a" become nested path segments on the
             // server.
-            argumento = new System.Text.StringBuilder("ftp://backup.example/" + cboCarpeta.Text.Trim() + "/");
+            argumento = new System.Text.StringBuilder(Properties.Settings.Default.ServidorRespaldos + cboCarpeta.Text.Trim() + "/");
             if(chkComprime.Checked==true) {
                 f = new System.IO.FileInfo(texArchivoSalida.Text);
             } else {

@@ -41,5 +41,14 @@ namespace leerClientes.Properties {
                 return ((string)(this["ConexionSqlServer"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("ftp://backup.example/")]
+        public string ServidorRespaldos {
+            get {
+                return ((string)(this["ServidorRespaldos"]));
+            }
+        }
     }
 }

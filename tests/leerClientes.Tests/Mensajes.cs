@@ -6,7 +6,8 @@ using System.Windows.Forms;
 namespace leerClientes.Tests
 {
     /// <summary>
-    /// Closes the message boxes the program shows while an action runs, and keeps their texts.
+    /// Closes the dialogs the program shows while an action runs (a file dialog is cancelled), and
+    /// keeps the texts of its message boxes.
     /// </summary>
     public static class Mensajes
     {
@@ -18,9 +19,10 @@ namespace leerClientes.Tests
                 Reloj.Tick += (s, e) =>
                 {
                     foreach (Form Ventana in new List<Form>(Application.OpenForms.Cast()))
-                        if (Ventana.GetType().Name == "MessageBoxForm")
+                        if (Ventana.Modal)
                         {
-                            Textos.Add((string)Ventana.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ventana));
+                            FieldInfo Texto = Ventana.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                            if (Texto != null) Textos.Add((string)Texto.GetValue(Ventana));
                             Ventana.Close();
                         }
                 };

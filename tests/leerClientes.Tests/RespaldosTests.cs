@@ -1,0 +1,121 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+using leerClientes;
+using Xunit;
+
+namespace leerClientes.Tests
+{
+    /// <summary>
+    /// Backs up through FormRespaldos' own handlers to a local FTP server (Debian's pyftpdlib) whose
+    /// folder holds the form's folders, with WinRAR's stand-in from stubs/ on PATH.
+    /// </summary>
+    public class RespaldosTests : IDisposable
+    {
+        private readonly string Raiz = Path.Combine(Path.GetTempPath(), "respaldos-" + Guid.NewGuid().ToString("N"));
+        private readonly string Origen;
+        private readonly Process Servidor;
+
+        public RespaldosTests()
+        {
+            Origen = Path.Combine(Raiz, "origen");
+            Directory.CreateDirectory(Origen);
+            foreach (string Carpeta in new[] { "notebook", "varios", "clientes/cliente_a", "clientes/cliente_b", "oficina/ofired", "oficina/usuario_a", "oficina/vendcliente_b" })
+                Directory.CreateDirectory(Path.Combine(Raiz, "ftp", Carpeta));
+
+            int Puerto = PuertoLibre();
+            Servidor = Process.Start(new ProcessStartInfo("/usr/bin/python3",
+                "-m pyftpdlib -i 127.0.0.1 -p " + Puerto + " -w -d " + Path.Combine(Raiz, "ftp") + " -u respaldo@backup.example -P PASSWORD_PLACEHOLDER")
+                { UseShellExecute = false, RedirectStandardError = true });
+            Servidor.ErrorDataReceived += (s, e) => { };
+            Servidor.BeginErrorReadLine();
+            EsperaPuerto(Puerto);
+            leerClientes.Properties.Settings.Default["ServidorRespaldos"] = "ftp://127.0.0.1:" + Puerto + "/";
+
+            string Stubs = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(Stubs, "stubs", "WinRAR"))) Stubs = Path.GetDirectoryName(Stubs.TrimEnd('/'));
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(Stubs, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        public void Dispose()
+        {
+            Servidor.Kill();
+            Servidor.WaitForExit();
+            Directory.Delete(Raiz, true);
+        }
+
+        private static int PuertoLibre()
+        {
+            var Escucha = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            Escucha.Start();
+            int Puerto = ((System.Net.IPEndPoint)Escucha.LocalEndpoint).Port;
+            Escucha.Stop();
+            return Puerto;
+        }
+
+        private static void EsperaPuerto(int Puerto)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", Puerto)) return; }
+                catch (SocketException) { System.Threading.Thread.Sleep(100); }
+            }
+            throw new TimeoutException("El servidor FTP no partió");
+        }
+
+        private static void Llama(Form Formulario, string Metodo)
+        {
+            typeof(FormRespaldos).GetMethod(Metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Formulario, new object[] { null, EventArgs.Empty });
+        }
+
+        private static T Campo<T>(Form Formulario, string Nombre)
+        {
+            return (T)typeof(FormRespaldos).GetField(Nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Formulario);
+        }
+
+        private string Respalda(bool Comprime, string Carpeta)
+        {
+            string Archivo = Path.Combine(Origen, "informe.xlsx");
+            File.WriteAllBytes(Archivo, new byte[] { 0, 1, 2, 13, 10, 255, 80, 75 });
+            using (var Form = new FormRespaldos())
+            {
+                Form.Show();
+                Campo<CheckBox>(Form, "chkComprime").Checked = Comprime;
+                Campo<ComboBox>(Form, "cboCarpeta").Text = Carpeta;
+                Campo<OpenFileDialog>(Form, "openFileDialog1").FileName = Archivo;
+                Mensajes.Durante(() => Llama(Form, "btBuscarArchivo_Click"));
+                Llama(Form, "btnRespaldar_Click");
+                return Campo<TextBox>(Form, "texArchivoSalida").Text;
+            }
+        }
+
+        [Fact]
+        public void SinComprimirSubeElArchivoTalCual()
+        {
+            string Salida = Respalda(false, "varios");
+
+            Assert.Equal(Path.Combine(Origen, "informe.xlsx"), Salida);
+            Assert.Equal(File.ReadAllBytes(Salida), File.ReadAllBytes(Path.Combine(Raiz, "ftp", "varios", "informe.xlsx")));
+        }
+
+        [Fact]
+        public void ComprimidoSubeElRarConElArchivoDentro()
+        {
+            string Salida = Respalda(true, "clientes/cliente_a");
+
+            Assert.Equal(Origen + "\\informe.rar", Salida);
+            string Subido = Path.Combine(Raiz, "ftp", "clientes", "cliente_a", "informe.rar");
+            Assert.Equal(File.ReadAllBytes(Path.Combine(Origen, "informe.rar")), File.ReadAllBytes(Subido));
+            using (ZipArchive Rar = ZipFile.OpenRead(Subido))
+            using (var Dentro = new MemoryStream())
+            {
+                Rar.GetEntry("informe.xlsx").Open().CopyTo(Dentro);
+                Assert.Equal(File.ReadAllBytes(Path.Combine(Origen, "informe.xlsx")), Dentro.ToArray());
+            }
+        }
+    }
+}
