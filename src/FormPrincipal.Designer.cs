@@ -31,6 +31,7 @@ namespace leerClientes
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.menuUf = new System.Windows.Forms.ToolStripMenuItem();
             this.menuRespaldos = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuMinera = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -38,6 +39,7 @@ namespace leerClientes
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuUf,
+            this.menuMinera,
             this.menuRespaldos});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -50,6 +52,13 @@ namespace leerClientes
             this.menuUf.Size = new System.Drawing.Size(40, 20);
             this.menuUf.Text = "UF";
             this.menuUf.Click += new System.EventHandler(this.menuUf_Click);
+            // 
+            // menuMinera
+            // 
+            this.menuMinera.Name = "menuMinera";
+            this.menuMinera.Size = new System.Drawing.Size(55, 20);
+            this.menuMinera.Text = "Minera";
+            this.menuMinera.Click += new System.EventHandler(this.menuMinera_Click);
             // 
             // menuRespaldos
             // 
@@ -78,5 +87,6 @@ namespace leerClientes
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem menuUf;
         private System.Windows.Forms.ToolStripMenuItem menuRespaldos;
+        private System.Windows.Forms.ToolStripMenuItem menuMinera;
     }
 }

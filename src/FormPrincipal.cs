@@ -35,6 +35,11 @@ namespace leerClientes
             new FormUf().Show(this);
         }
 
+        private void menuMinera_Click(object sender, EventArgs e)
+        {
+            new Minera().Show(this);
+        }
+
         private void menuRespaldos_Click(object sender, EventArgs e)
         {
             new FormRespaldos().Show(this);
