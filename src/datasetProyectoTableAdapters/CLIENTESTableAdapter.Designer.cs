@@ -14,6 +14,79 @@ namespace leerClientes.datasetProyectoTableAdapters {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class CLIENTESTableAdapter : global::System.ComponentModel.Component {
         
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected internal global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::leerClientes.Properties.Settings.Default.BaseDatosClientesConnectionString;
+        }
+        
+        /// <summary>
+        /// The commands bind by position, in the column order of CLIENTESDataTable: the INSERT takes
+        /// one value per column; the UPDATE takes the new values, Original_MAEPRUT, then an
+        /// (is-null flag, original value) pair for every other column but the memo MAEPSOO, so that
+        /// a row whose stored values no longer match the originals is not changed.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Text.StringBuilder columnas = new global::System.Text.StringBuilder();
+            global::System.Text.StringBuilder valores = new global::System.Text.StringBuilder();
+            global::System.Text.StringBuilder set = new global::System.Text.StringBuilder();
+            global::System.Text.StringBuilder where = new global::System.Text.StringBuilder("(`MAEPRUT` = ?)");
+            this._adapter.InsertCommand = new global::System.Data.OleDb.OleDbCommand("", this.Connection);
+            this._adapter.UpdateCommand = new global::System.Data.OleDb.OleDbCommand("", this.Connection);
+            global::System.Collections.Generic.List<global::System.Data.OleDb.OleDbParameter> originales = new global::System.Collections.Generic.List<global::System.Data.OleDb.OleDbParameter>();
+            originales.Add(new global::System.Data.OleDb.OleDbParameter("Original_MAEPRUT", null));
+            foreach (global::System.Data.DataColumn column in new global::leerClientes.datasetProyecto.CLIENTESDataTable().Columns) {
+                string separador = ((columnas.Length == 0) ? "" : ", ");
+                columnas.Append(separador + "`" + column.ColumnName + "`");
+                valores.Append(separador + "?");
+                set.Append(separador + "`" + column.ColumnName + "` = ?");
+                this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter(column.ColumnName, null));
+                this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter(column.ColumnName, null));
+                if (((column.ColumnName != "MAEPRUT") 
+                            && ((column.MaxLength == -1) 
+                            || (column.MaxLength <= 255)))) {
+                    where.Append(" AND ((? = 1 AND `" + column.ColumnName + "` IS NULL) OR (`" + column.ColumnName + "` = ?))");
+                    originales.Add(new global::System.Data.OleDb.OleDbParameter("IsNull_" + column.ColumnName, null));
+                    originales.Add(new global::System.Data.OleDb.OleDbParameter("Original_" + column.ColumnName, null));
+                }
+            }
+            this._adapter.InsertCommand.CommandText = "INSERT INTO `CLIENTES` (" + columnas + ") VALUES (" + valores + ")";
+            this._adapter.UpdateCommand.CommandText = "UPDATE `CLIENTES` SET " + set + " WHERE (" + where + ")";
+            this._adapter.UpdateCommand.Parameters.AddRange(originales.ToArray());
+        }
+        
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1127,6 +1200,15 @@ namespace leerClientes.datasetProyectoTableAdapters {
                     this.Adapter.UpdateCommand.Connection.Close();
                 }
             }
+        }
+        
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
+        public virtual int Update(string MAEPDIV, global::System.Nullable<int> MAEPCOD, string MAEPRAS, string MAEPAPE, string MAEPAPM, string MAEPDIR, string MAEPNUM, string MAEPOFI, string MAEPCOM, string MAEPCIU, string MAEPREL, string MAEPRLM, string MAEPRLN, global::System.Nullable<int> MAEPRRL, string MAEPDRL, string MAEPATS, string MAEPFON, string MAEPTEX, string MAEPFAX, bool MAEPSCO, bool MAEPSCT, bool MAEPSCP, bool MAEPSCV, bool MAEPSCC, bool MAEPSVV, bool MAEPSHH, bool MAEPSAF, bool MAEPSCN, bool MAEPSSS, bool MAEPSII, bool MAEPSBB, bool MAEPSRT, bool MAEPSFU, bool MAEPSFA, string MAEPSOO, global::System.Nullable<int> MAEPCCA, global::System.Nullable<int> MAEPMUT, global::System.Nullable<int> MAEPADI, global::System.Nullable<int> MAEPCOC, global::System.Nullable<int> MAEPPPM, global::System.Nullable<global::System.DateTime> MAEPFEC, string MAEPUSU, string MAEPACT, global::System.Nullable<int> MAEPSUE, global::System.Nullable<int> MAEPGRA, global::System.Nullable<int> MAEPHEX, global::System.Nullable<int> MAEPBON, global::System.Nullable<int> MAEPOTI, global::System.Nullable<int> MAEPAFA, global::System.Nullable<int> MAEPCOL, global::System.Nullable<int> MAEPMOV, global::System.Nullable<int> MAEPONI, global::System.Nullable<int> MAEPAFP, global::System.Nullable<int> MAEPISA, global::System.Nullable<int> MAEPCCF, global::System.Nullable<int> MAEPMTL, global::System.Nullable<int> MAEPINP, global::System.Nullable<int> MAEPODE, global::System.Nullable<int> MAEPIMU, global::System.Nullable<int> MAEPSXP, global::System.Nullable<int> MAEPVTA, global::System.Nullable<int> MAEPPRO, global::System.Nullable<int> MAEPCTE, global::System.Nullable<int> MAEPIVC, global::System.Nullable<int> MAEPIVD, global::System.Nullable<int> MAEPHXP, global::System.Nullable<int> MAEP10P, global::System.Nullable<int> MAEPANT, string MAEPACE, string MAEPREG, global::System.Nullable<int> MAEPAPO, global::System.Nullable<int> MAEP2PO, global::System.Nullable<int> BORR, global::System.Nullable<int> MAEPCLB, global::System.Nullable<int> MAEPADH, global::System.Nullable<int> MAEP16P, global::System.Nullable<int> MAEP24P, global::System.Nullable<int> MAEPDEC, global::System.Nullable<int> MAEPCTB, global::System.Nullable<int> MAEPRTE, global::System.Nullable<int> MAEP1RA, global::System.Nullable<int> MAEP2DA, global::System.Nullable<int> MAEPCSI, global::System.Nullable<int> MAEPPTA, global::System.Nullable<int> MAEPSAN, global::System.Nullable<int> MAEPACC, global::System.Nullable<global::System.DateTime> MAEPDES, global::System.Nullable<global::System.DateTime> MAEPHAS, global::System.Nullable<global::System.DateTime> MAEPUAC, bool MAEPWCO, bool MAEPWLI, bool MAEPFST, global::System.Nullable<int> Original_MAEPRUT, string Original_MAEPDIV, global::System.Nullable<int> Original_MAEPCOD, string Original_MAEPRAS, string Original_MAEPAPE, string Original_MAEPAPM, string Original_MAEPDIR, string Original_MAEPNUM, string Original_MAEPOFI, string Original_MAEPCOM, string Original_MAEPCIU, string Original_MAEPREL, string Original_MAEPRLM, string Original_MAEPRLN, global::System.Nullable<int> Original_MAEPRRL, string Original_MAEPDRL, string Original_MAEPATS, string Original_MAEPFON, string Original_MAEPTEX, string Original_MAEPFAX, bool Original_MAEPSCO, bool Original_MAEPSCT, bool Original_MAEPSCP, bool Original_MAEPSCV, bool Original_MAEPSCC, bool Original_MAEPSVV, bool Original_MAEPSHH, bool Original_MAEPSAF, bool Original_MAEPSCN, bool Original_MAEPSSS, bool Original_MAEPSII, bool Original_MAEPSBB, bool Original_MAEPSRT, bool Original_MAEPSFU, bool Original_MAEPSFA, global::System.Nullable<int> Original_MAEPCCA, global::System.Nullable<int> Original_MAEPMUT, global::System.Nullable<int> Original_MAEPADI, global::System.Nullable<int> Original_MAEPCOC, global::System.Nullable<int> Original_MAEPPPM, global::System.Nullable<global::System.DateTime> Original_MAEPFEC, string Original_MAEPUSU, string Original_MAEPACT, global::System.Nullable<int> Original_MAEPSUE, global::System.Nullable<int> Original_MAEPGRA, global::System.Nullable<int> Original_MAEPHEX, global::System.Nullable<int> Original_MAEPBON, global::System.Nullable<int> Original_MAEPOTI, global::System.Nullable<int> Original_MAEPAFA, global::System.Nullable<int> Original_MAEPCOL, global::System.Nullable<int> Original_MAEPMOV, global::System.Nullable<int> Original_MAEPONI, global::System.Nullable<int> Original_MAEPAFP, global::System.Nullable<int> Original_MAEPISA, global::System.Nullable<int> Original_MAEPCCF, global::System.Nullable<int> Original_MAEPMTL, global::System.Nullable<int> Original_MAEPINP, global::System.Nullable<int> Original_MAEPODE, global::System.Nullable<int> Original_MAEPIMU, global::System.Nullable<int> Original_MAEPSXP, global::System.Nullable<int> Original_MAEPVTA, global::System.Nullable<int> Original_MAEPPRO, global::System.Nullable<int> Original_MAEPCTE, global::System.Nullable<int> Original_MAEPIVC, global::System.Nullable<int> Original_MAEPIVD, global::System.Nullable<int> Original_MAEPHXP, global::System.Nullable<int> Original_MAEP10P, global::System.Nullable<int> Original_MAEPANT, string Original_MAEPACE, string Original_MAEPREG, global::System.Nullable<int> Original_MAEPAPO, global::System.Nullable<int> Original_MAEP2PO, global::System.Nullable<int> Original_BORR, global::System.Nullable<int> Original_MAEPCLB, global::System.Nullable<int> Original_MAEPADH, global::System.Nullable<int> Original_MAEP16P, global::System.Nullable<int> Original_MAEP24P, global::System.Nullable<int> Original_MAEPDEC, global::System.Nullable<int> Original_MAEPCTB, global::System.Nullable<int> Original_MAEPRTE, global::System.Nullable<int> Original_MAEP1RA, global::System.Nullable<int> Original_MAEP2DA, global::System.Nullable<int> Original_MAEPCSI, global::System.Nullable<int> Original_MAEPPTA, global::System.Nullable<int> Original_MAEPSAN, global::System.Nullable<int> Original_MAEPACC, global::System.Nullable<global::System.DateTime> Original_MAEPDES, global::System.Nullable<global::System.DateTime> Original_MAEPHAS, global::System.Nullable<global::System.DateTime> Original_MAEPUAC, bool Original_MAEPWCO, bool Original_MAEPWLI, bool Original_MAEPFST) {
+            return this.Update(Original_MAEPRUT, MAEPDIV, MAEPCOD, MAEPRAS, MAEPAPE, MAEPAPM, MAEPDIR, MAEPNUM, MAEPOFI, MAEPCOM, MAEPCIU, MAEPREL, MAEPRLM, MAEPRLN, MAEPRRL, MAEPDRL, MAEPATS, MAEPFON, MAEPTEX, MAEPFAX, MAEPSCO, MAEPSCT, MAEPSCP, MAEPSCV, MAEPSCC, MAEPSVV, MAEPSHH, MAEPSAF, MAEPSCN, MAEPSSS, MAEPSII, MAEPSBB, MAEPSRT, MAEPSFU, MAEPSFA, MAEPSOO, MAEPCCA, MAEPMUT, MAEPADI, MAEPCOC, MAEPPPM, MAEPFEC, MAEPUSU, MAEPACT, MAEPSUE, MAEPGRA, MAEPHEX, MAEPBON, MAEPOTI, MAEPAFA, MAEPCOL, MAEPMOV, MAEPONI, MAEPAFP, MAEPISA, MAEPCCF, MAEPMTL, MAEPINP, MAEPODE, MAEPIMU, MAEPSXP, MAEPVTA, MAEPPRO, MAEPCTE, MAEPIVC, MAEPIVD, MAEPHXP, MAEP10P, MAEPANT, MAEPACE, MAEPREG, MAEPAPO, MAEP2PO, BORR, MAEPCLB, MAEPADH, MAEP16P, MAEP24P, MAEPDEC, MAEPCTB, MAEPRTE, MAEP1RA, MAEP2DA, MAEPCSI, MAEPPTA, MAEPSAN, MAEPACC, MAEPDES, MAEPHAS, MAEPUAC, MAEPWCO, MAEPWLI, MAEPFST, Original_MAEPRUT, Original_MAEPDIV, Original_MAEPCOD, Original_MAEPRAS, Original_MAEPAPE, Original_MAEPAPM, Original_MAEPDIR, Original_MAEPNUM, Original_MAEPOFI, Original_MAEPCOM, Original_MAEPCIU, Original_MAEPREL, Original_MAEPRLM, Original_MAEPRLN, Original_MAEPRRL, Original_MAEPDRL, Original_MAEPATS, Original_MAEPFON, Original_MAEPTEX, Original_MAEPFAX, Original_MAEPSCO, Original_MAEPSCT, Original_MAEPSCP, Original_MAEPSCV, Original_MAEPSCC, Original_MAEPSVV, Original_MAEPSHH, Original_MAEPSAF, Original_MAEPSCN, Original_MAEPSSS, Original_MAEPSII, Original_MAEPSBB, Original_MAEPSRT, Original_MAEPSFU, Original_MAEPSFA, Original_MAEPCCA, Original_MAEPMUT, Original_MAEPADI, Original_MAEPCOC, Original_MAEPPPM, Original_MAEPFEC, Original_MAEPUSU, Original_MAEPACT, Original_MAEPSUE, Original_MAEPGRA, Original_MAEPHEX, Original_MAEPBON, Original_MAEPOTI, Original_MAEPAFA, Original_MAEPCOL, Original_MAEPMOV, Original_MAEPONI, Original_MAEPAFP, Original_MAEPISA, Original_MAEPCCF, Original_MAEPMTL, Original_MAEPINP, Original_MAEPODE, Original_MAEPIMU, Original_MAEPSXP, Original_MAEPVTA, Original_MAEPPRO, Original_MAEPCTE, Original_MAEPIVC, Original_MAEPIVD, Original_MAEPHXP, Original_MAEP10P, Original_MAEPANT, Original_MAEPACE, Original_MAEPREG, Original_MAEPAPO, Original_MAEP2PO, Original_BORR, Original_MAEPCLB, Original_MAEPADH, Original_MAEP16P, Original_MAEP24P, Original_MAEPDEC, Original_MAEPCTB, Original_MAEPRTE, Original_MAEP1RA, Original_MAEP2DA, Original_MAEPCSI, Original_MAEPPTA, Original_MAEPSAN, Original_MAEPACC, Original_MAEPDES, Original_MAEPHAS, Original_MAEPUAC, Original_MAEPWCO, Original_MAEPWLI, Original_MAEPFST);
         }
     }
 }
