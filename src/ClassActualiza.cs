@@ -248,6 +248,7 @@ namespace leerClientes
             if (DBase.ExisteRegistro("SELECT COUNT(Codigo) FROM " + Tabla + DevuelveWere()))
             {
                 InsUpd = TipoGrabacion.UPDATE.ToString();
+                Were = DevuelveWere();
             }
             else
             {

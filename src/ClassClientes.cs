@@ -93,7 +93,7 @@ namespace leerClientes
         public DataTable DevuelveCliente(string RutCli)
         {
             Subruti oSbrt = new Subruti();
-            DataTable Dt = oSbrt.TablaTodaWere("CLIENTES"," WHERE MAEPRUT=" + Rut);
+            DataTable Dt = oSbrt.TablaTodaWere("CLIENTES"," WHERE MAEPRUT=" + RutCli);
             DtCli = Dt;
             Llenaclase();
             return Dt;

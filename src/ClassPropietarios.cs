@@ -264,7 +264,7 @@ namespace leerClientes
 
 
         /// <summary>
-        /// The Rut argument is not used. Filtering is left entirely to Subruti.Tabla.
+        /// The Rut argument is not used. Filtering is left entirely to TablaTodaWere.
         /// </summary>
         public DataTable DevuelvePropietarios(string Rut, string Filtro)
         {

@@ -205,19 +205,20 @@ namespace leerClientes
         public DataTable ClientesCbo()
         {
             ClassBaseDatos Base = new ClassBaseDatos();
-            DataTable Dt =  Base.TablaCombo(Tabla, "");
+            DataTable Dt =  Base.TablaCombo(Tablas.CLIENTES.ToString(), "");
             return Dt;
         }
 
         /// <summary>
-        /// Asks the public mindicador.cl service for the UF of the given date. The path is
+        /// Asks the UF service of the ServicioUf setting (by default the public mindicador.cl one)
+        /// for the UF of the given date. The path is
         /// day-month-year without zero padding. Returns 0 when the reply has no "valor".
         /// </summary>
         public double UfValor(DateTime Fecha)
         {
             double decimaluf = 0;
 
-            StringBuilder output = new StringBuilder("http://www.mindicador.cl/api/uf/" + Fecha.Day.ToString() + "-" + Fecha.Month.ToString() + "-" + Fecha.Year.ToString());
+            StringBuilder output = new StringBuilder(Properties.Settings.Default.ServicioUf + Fecha.Day.ToString() + "-" + Fecha.Month.ToString() + "-" + Fecha.Year.ToString());
 
 
             string engineVersion = @"{}";

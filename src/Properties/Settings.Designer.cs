@@ -50,5 +50,14 @@ namespace leerClientes.Properties {
                 return ((string)(this["ServidorRespaldos"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://www.mindicador.cl/api/uf/")]
+        public string ServicioUf {
+            get {
+                return ((string)(this["ServicioUf"]));
+            }
+        }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using leerClientes;
@@ -27,18 +26,11 @@ namespace leerClientes.Tests
             foreach (string Carpeta in new[] { "notebook", "varios", "clientes/cliente_a", "clientes/cliente_b", "oficina/ofired", "oficina/usuario_a", "oficina/vendcliente_b" })
                 Directory.CreateDirectory(Path.Combine(Raiz, "ftp", Carpeta));
 
-            int Puerto = PuertoLibre();
-            Servidor = Process.Start(new ProcessStartInfo("/usr/bin/python3",
-                "-m pyftpdlib -i 127.0.0.1 -p " + Puerto + " -w -d " + Path.Combine(Raiz, "ftp") + " -u respaldo@backup.example -P PASSWORD_PLACEHOLDER")
-                { UseShellExecute = false, RedirectStandardError = true });
-            Servidor.ErrorDataReceived += (s, e) => { };
-            Servidor.BeginErrorReadLine();
-            EsperaPuerto(Puerto);
+            int Puerto;
+            Servidor = Servicios.Inicia("-m pyftpdlib -i 127.0.0.1 -p {puerto} -w -d " + Path.Combine(Raiz, "ftp") + " -u respaldo@backup.example -P PASSWORD_PLACEHOLDER", out Puerto);
             leerClientes.Properties.Settings.Default["ServidorRespaldos"] = "ftp://127.0.0.1:" + Puerto + "/";
 
-            string Stubs = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(Stubs, "stubs", "WinRAR"))) Stubs = Path.GetDirectoryName(Stubs.TrimEnd('/'));
-            Environment.SetEnvironmentVariable("PATH", Path.Combine(Stubs, "stubs") + ":" + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("PATH", Servicios.Stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
         }
 
         public void Dispose()
@@ -46,25 +38,6 @@ namespace leerClientes.Tests
             Servidor.Kill();
             Servidor.WaitForExit();
             Directory.Delete(Raiz, true);
-        }
-
-        private static int PuertoLibre()
-        {
-            var Escucha = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            Escucha.Start();
-            int Puerto = ((System.Net.IPEndPoint)Escucha.LocalEndpoint).Port;
-            Escucha.Stop();
-            return Puerto;
-        }
-
-        private static void EsperaPuerto(int Puerto)
-        {
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", Puerto)) return; }
-                catch (SocketException) { System.Threading.Thread.Sleep(100); }
-            }
-            throw new TimeoutException("El servidor FTP no partió");
         }
 
         private static void Llama(Form Formulario, string Metodo)
