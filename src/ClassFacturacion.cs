@@ -332,11 +332,11 @@ namespace leerClientes
             DateTime Hasta = new DateTime(1900, 1, 1);
             DateTime UltimoDia;
             DateTime HastaFec;
-            // Day before the first of the month plus one month, e.g. March 2024 gives 29 Feb, then
-            // 29 Mar, so the cut-off is not always the last day of the month.
+            // The month's last day: the first of the next month less one day, e.g. March 2024
+            // gives 31 Mar.
             DateTime Primero = new DateTime(Año, Mes, 1);
-            Primero= Primero.AddDays(-1);
-            UltimoDia = Primero.AddMonths(1);
+            Primero= Primero.AddMonths(1);
+            UltimoDia = Primero.AddDays(-1);
             HastaFec = new DateTime(1900, 1, 1);
             int Comparador = 0;
 
@@ -344,7 +344,7 @@ namespace leerClientes
             {
                 // An empty or unparseable FacHasta leaves the year 1900 date, which means no end
                 // date and is never skipped.
-                DateTime.TryParse(FactDt.Rows[i]["FacHasta"].ToString(), out HastaFec);
+                if (!DateTime.TryParse(FactDt.Rows[i]["FacHasta"].ToString(), out HastaFec)) HastaFec = new DateTime(1900, 1, 1);
 
                 Comparador = DateTime.Compare(HastaFec, UltimoDia);
 
@@ -668,8 +668,8 @@ namespace leerClientes
 
                 // Unparseable dates stay at 1 January 1900, which CalculoFact reads as no end
                 // date.
-                DateTime.TryParse(Dt.Rows[0]["FacDesde"].ToString(), out FechasFac[0]);
-                DateTime.TryParse(Dt.Rows[0]["FacHasta"].ToString(), out FechasFac[1]);
+                if (!DateTime.TryParse(Dt.Rows[0]["FacDesde"].ToString(), out FechasFac[0])) FechasFac[0] = new DateTime(1900, 1, 1);
+                if (!DateTime.TryParse(Dt.Rows[0]["FacHasta"].ToString(), out FechasFac[1])) FechasFac[1] = new DateTime(1900, 1, 1);
 
 
                 FacDesde = FechasFac[0];

@@ -99,7 +99,7 @@ namespace leerClientes
             string Sql; ClassBaseDatos bd = new ClassBaseDatos(); Subruti sbr = new Subruti();
             Were = DevuelveWere();
             // Elimina los registros de la tabla 
-            Sql = sbr.SqlGraba(Tabla,ISqlStr(), InsUpd, Were);
+            Sql = sbr.SqlGraba(Tabla,ISqlStr(), InsUpd, Were, true);
             StringBuilder Sb = new StringBuilder(Sql);
             // The delete is done only through EliminaRegistro with the REGCBT filter; the SQL
             // built above does not reach the database.
@@ -130,7 +130,7 @@ namespace leerClientes
             // This call must run before SqlGraba, because it sets the InsUpd and Were fields used
             // to build the statement.
             ExisteRegistro();
-            bool Resp= objbd.Graba(sbr.SqlGraba(Tabla ,ISqlStr(), InsUpd, Were));
+            bool Resp= objbd.Graba(sbr.SqlGraba(Tabla ,ISqlStr(), InsUpd, Were, true));
            return (Resp);
         }
 
