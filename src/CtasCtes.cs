@@ -47,6 +47,11 @@ namespace leerClientes
         /// </summary>
         private string Tabla = Tablas.LIBRODIARIO.ToString();
         private DataTable CtaDt = new DataTable();
+
+        public CtasCtes()
+        {
+            new ClassBaseDatos().ValidaBd(Tabla);
+        }
         
         public int CODETIP_{ get { return CODETIP; } set { CODETIP = value; } }
         public int CODENUM_ { get { return CODENUM; } set { CODENUM = value; } }
