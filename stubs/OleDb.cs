@@ -283,7 +283,8 @@ namespace System.Data.OleDb
             Parte = Fecha.Replace(Parte, m => "'" + FechaSql(DateTime.Parse(m.Groups[1].Value, CultureInfo.CurrentCulture)) + "'");
             if (TrasLiteral) Parte = Regex.Replace(Parte, @"^\s*\+", "||");
             if (AntesLiteral) Parte = Regex.Replace(Parte, @"\+\s*$", "||");
-            return Parte;
+            // RIGHT is a keyword (RIGHT JOIN) in SQLite, so the function goes by another name.
+            return Regex.Replace(Parte, @"\bRIGHT\s*\(", "JETRIGHT(", RegexOptions.IgnoreCase);
         }
 
         internal static DataTable HojaExcel(string Archivo, string Sql)
@@ -364,13 +365,16 @@ namespace System.Data.OleDb
         public override object Invoke(object[] args) { return args[0] is DBNull ? args[0] : (object)Convert.ToDateTime(args[0], CultureInfo.InvariantCulture).Month; }
     }
 
-    [SqliteFunction(Name = "RIGHT", Arguments = 2, FuncType = FunctionType.Scalar)]
+    [SqliteFunction(Name = "JETRIGHT", Arguments = 2, FuncType = FunctionType.Scalar)]
     internal class JetRight : SqliteFunction
     {
         public override object Invoke(object[] args)
         {
             string Texto = Convert.ToString(args[0], CultureInfo.InvariantCulture);
-            return Texto.Substring(Math.Max(0, Texto.Length - Convert.ToInt32(args[1])));
+            string Derecha = Texto.Substring(Math.Max(0, Texto.Length - Convert.ToInt32(args[1])));
+            long Numero;
+            // Jet compares the digits of a number column with a number, so they come back as one.
+            return !(args[0] is string) && long.TryParse(Derecha, out Numero) ? (object)Numero : Derecha;
         }
     }
 }

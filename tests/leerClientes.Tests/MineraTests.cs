@@ -103,6 +103,15 @@ namespace leerClientes.Tests
                 Assert.Equal(new long[] { 65000, 100000 }, Cartolas.Rows.Cast<DataRow>().Select(r => Convert.ToInt64(r["Saldo"])));
                 Assert.Equal(1, new ClassBaseDatos().MaxContSum("Contar", "*", "Comprobantes", "WHERE cbtCartola=0"));
 
+                var LibroBanco = Campo<ClassLibroBanco>(Form, "LibroBanco");
+                var Cartola = new DataTable();
+                foreach (string Columna in new[] { "CARTOL", "MOVIMI", "DEPOSI", "GIROS", "CHEQUE", "NOMBRE" }) Cartola.Columns.Add(Columna);
+                Cartola.Rows.Add("3", "2", "0", "30000", "00502", "Mov 2");
+                Cartola.Rows.Add("3", "1", "x", "0", "501", "Mov 1");
+                Assert.True(LibroBanco.GrabaCartoladBF(Cartola.Rows[0]));
+                Assert.False(LibroBanco.GrabaCartoladBF(Cartola.Rows[1]));
+                Assert.Equal(1, new ClassBaseDatos().MaxContSum("Contar", "*", "Comprobantes", "WHERE cbtCartola=3 AND cbtNumero=2"));
+
                 Llama(Form, "BtnImprime_Click");
                 var Visor = Application.OpenForms.OfType<FormVerInformesCrystal>().Single();
                 var Informe = (DataTable)((ReportDocument)Visor.crystalReportViewer1.ReportSource).DataSource;
