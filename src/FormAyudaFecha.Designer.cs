@@ -33,6 +33,7 @@ namespace leerClientes
             // 
             // monthCalendar1
             // 
+            this.monthCalendar1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.monthCalendar1.Location = new System.Drawing.Point(9, 9);
             this.monthCalendar1.MaxSelectionCount = 1;
             this.monthCalendar1.Name = "monthCalendar1";
