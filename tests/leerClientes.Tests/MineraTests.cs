@@ -1,26 +1,16 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using leerClientes;
 using Xunit;
+using static leerClientes.Tests.Privado;
 
 namespace leerClientes.Tests
 {
     public class MineraTests : BaseDatosTemporal
     {
-        private static T Campo<T>(Form Formulario, string Nombre)
-        {
-            return (T)Formulario.GetType().GetField(Nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Formulario);
-        }
-
-        private static void Llama(Form Formulario, string Metodo, object Argumento = null)
-        {
-            Formulario.GetType().GetMethod(Metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Formulario, new[] { null, Argumento ?? EventArgs.Empty });
-        }
-
         [Fact]
         public void MineraAbreParcelasYRecaudacion()
         {

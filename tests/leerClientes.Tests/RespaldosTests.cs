@@ -2,10 +2,10 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
-using System.Reflection;
 using System.Windows.Forms;
 using leerClientes;
 using Xunit;
+using static leerClientes.Tests.Privado;
 
 namespace leerClientes.Tests
 {
@@ -38,16 +38,6 @@ namespace leerClientes.Tests
             Servidor.Kill();
             Servidor.WaitForExit();
             Directory.Delete(Raiz, true);
-        }
-
-        private static void Llama(Form Formulario, string Metodo)
-        {
-            typeof(FormRespaldos).GetMethod(Metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Formulario, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T Campo<T>(Form Formulario, string Nombre)
-        {
-            return (T)typeof(FormRespaldos).GetField(Nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Formulario);
         }
 
         private string Respalda(bool Comprime, string Carpeta)

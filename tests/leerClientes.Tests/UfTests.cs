@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using leerClientes;
 using Xunit;
@@ -69,18 +68,12 @@ namespace leerClientes.Tests
                 var Ayuda = new FormAyudaFecha();
                 Ayuda.Show(Uf);
                 var Dia = new DateTime(2014, 3, 7);
-                typeof(FormAyudaFecha).GetMethod("monthCalendar1_DateSelected", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Ayuda, new object[] { null, new DateRangeEventArgs(Dia, Dia) });
+                Privado.Llama(Ayuda, "monthCalendar1_DateSelected", new DateRangeEventArgs(Dia, Dia));
 
                 Assert.True(Ayuda.IsDisposed);
-                Assert.Equal(Dia, Convert.ToDateTime(Control(Uf, "texFecha").Text));
-                Assert.Equal(23500.5, Convert.ToDouble(Control(Uf, "texValor").Text));
+                Assert.Equal(Dia, Convert.ToDateTime(Privado.Campo<TextBox>(Uf, "texFecha").Text));
+                Assert.Equal(23500.5, Convert.ToDouble(Privado.Campo<TextBox>(Uf, "texValor").Text));
             }
-        }
-
-        private static Control Control(Form Formulario, string Nombre)
-        {
-            return Formulario.Controls.Find(Nombre, true)[0];
         }
     }
 }
