@@ -213,9 +213,8 @@ namespace leerClientes
             // For a Sunday it lands on the next day's Monday.
             DtSem = Fecha.AddDays(1 - Convert.ToDouble(Fecha.DayOfWeek));
             DateTime DtSemIni = DtSem.Date;
-            // The Sunday six days after DtSemIni. Only its date part is kept, so the upper bound
-            // is that day at midnight.
-            DtSem = Fecha.AddDays(7 - Convert.ToDouble(Fecha.DayOfWeek));
+            // The Monday after the week's Sunday at midnight, so the upper bound takes in all of Sunday.
+            DtSem = Fecha.AddDays(8 - Convert.ToDouble(Fecha.DayOfWeek));
             DateTime DtSemFin = DtSem.Date;
 
             DataTable Tabla_Rec = new DataTable();
@@ -229,7 +228,7 @@ namespace leerClientes
             }
             StringBuilder Cadena = new StringBuilder("SELECT * FROM AGENDA");
             Cadena.Append(" WHERE AGFECHA>=#" + subs.ConvfechaAno(DtSemIni) + "#");
-            Cadena.Append(" and AGFECHA<=#" + subs.ConvfechaAno(DtSemFin) + "#");
+            Cadena.Append(" and AGFECHA<#" + subs.ConvfechaAno(DtSemFin) + "#");
             Cadena.Append(" ORDER BY AGFECHA");
 
             DataTable Tabla_Ing = Datos.TablaConFiltro("AGENDA", Cadena.ToString());

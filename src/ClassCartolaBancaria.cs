@@ -319,6 +319,12 @@ namespace leerClientes
                     Dw["m" + oSbrt.mesp(Fec.Month)] = Grupos[0] - Grupos[1];
                     ING.Rows.Add(Dw);
                 }
+                Dr = ING.Select("Codigo=" + Dt.Rows[I]["MOVIMI"].ToString());
+                long.TryParse(Dr[0]["Ing"].ToString(), out Grupos[3]);
+                long.TryParse(Dr[0]["Gto"].ToString(), out Grupos[4]);
+                Dr[0]["Ing"] = Grupos[3] + Grupos[0];
+                Dr[0]["Gto"] = Grupos[4] + Grupos[1];
+                Dr[0]["Saldo"] = Grupos[3] + Grupos[0] - Grupos[4] - Grupos[1];
             }
             ClassCodIngGto oIng = new ClassCodIngGto();
             DataTable Codig = oIng.RecuperaTabla();

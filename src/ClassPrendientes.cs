@@ -429,6 +429,8 @@ namespace leerClientes
                 };
                 SSQL.Append(") AND PENTIPO=" + Tp);
             };
+            if (Todos)
+                SSQL.Append(" WHERE PENTIPO=" + Tp);
 
 
             // Calls (code 0) are listed newest first. Every other type is listed by priority.

@@ -119,8 +119,9 @@ namespace leerClientes.Tests
 
             DataTable Ing = Cartola.IngresiosYGastos(new[] { new DateTime(2026, 1, 1), new DateTime(2026, 12, 31) }).Tables["Ingresos"];
             DataRow Honorarios = Ing.Select("Codigo=10").Single();
-            Assert.Equal(new object[] { "Honorarios", 100000L, 70000L, DBNull.Value }, new[] { Honorarios["Desc"], Honorarios["m01"], Honorarios["m02"], Honorarios["m03"] });
-            Assert.Equal(new object[] { "Arriendo", -30000L }, new[] { Ing.Select("Codigo=20")[0]["Desc"], Ing.Select("Codigo=20")[0]["m01"] });
+            Assert.Equal(new object[] { "Honorarios", 100000L, 70000L, DBNull.Value, 170000L, 0L, 170000L }, new[] { Honorarios["Desc"], Honorarios["m01"], Honorarios["m02"], Honorarios["m03"], Honorarios["Ing"], Honorarios["Gto"], Honorarios["Saldo"] });
+            DataRow Arriendo = Ing.Select("Codigo=20").Single();
+            Assert.Equal(new object[] { "Arriendo", -30000L, 0L, 30000L, -30000L }, new[] { Arriendo["Desc"], Arriendo["m01"], Arriendo["Ing"], Arriendo["Gto"], Arriendo["Saldo"] });
 
             Assert.True(Cartola.Elimina());
             Assert.Equal(3, Cartola.RecuperaTabla().Rows.Count);

@@ -45,6 +45,11 @@ namespace leerClientes.Tests
             DataRow Pendiente = Assert.Single(PorTipo.Tables["PorCobrar"].Rows.Cast<DataRow>());
             Assert.Equal(new object[] { "Cobrar marzo", "Enviado correo", "Juan Soto" }, new[] { Pendiente["PENDES"], Pendiente["PENOBS"], Pendiente["Rs"] });
             Assert.Equal("Llamar al banco", Assert.Single(PorTipo.Tables["Llamadas"].Rows.Cast<DataRow>())["PENDES"]);
+            Cobro.Pe_Todos = true;
+            PorTipo = Cobro.DevuelveDataset();
+            Assert.Equal(new[] { "Cobrar febrero", "Cobrar marzo" }, PorTipo.Tables["PorCobrar"].Rows.Cast<DataRow>().Select(r => r["PENDES"].ToString()));
+            Assert.Single(PorTipo.Tables["Llamadas"].Rows);
+            Assert.Empty(PorTipo.Tables["PorFacturar"].Rows);
 
             Assert.Equal("3", Cobro.RescataPrioridad());
             Assert.Equal(3, Cobro.RecuperaHistorial("11111111").Rows.Count);
