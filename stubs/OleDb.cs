@@ -3,7 +3,8 @@
 // A .mdb data source is an SQLite file (Mono.Data.Sqlite) at the Data Source path, |DataDirectory|
 // resolved as .NET does, created on first open; the Jet SQL the program sends is turned into
 // SQLite (#date# literals, SELECT TOP n, string +, ALTER TABLE ... ADD of several columns, and the
-// Jet functions UCASE, MID, STR, INT, YEAR, MONTH and RIGHT). An Excel 8.0 data source is read
+// Jet functions UCASE, MID, STR, INT, YEAR, MONTH and RIGHT), and text compares as in Jet, without
+// regard to case (LIKE, = on text columns, ORDER BY). An Excel 8.0 data source is read
 // with ExcelDataReader: SELECT * FROM [Sheet$] gives the sheet's rows, the first row naming the
 // columns.
 using System;
@@ -238,6 +239,9 @@ namespace System.Data.OleDb
         private static readonly Regex Fecha = new Regex("#([^#]+)#");
         private static readonly Regex Top = new Regex(@"\bSELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
         private static readonly Regex Alter = new Regex(@"^\s*ALTER\s+TABLE\s+(\S+)\s+ADD\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        private static readonly Regex Texto = new Regex(@"\b(CHAR\s*\(\s*\d+\s*\)|LONGCHAR)", RegexOptions.IgnoreCase);
+        private static readonly Regex Orden = new Regex(@"\bORDER\s+BY\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        private static readonly Regex Termino = new Regex(@"^\s*(.*?)(\s+(?:ASC|DESC))?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
         internal static string FechaSql(DateTime Fecha)
         {
@@ -253,6 +257,9 @@ namespace System.Data.OleDb
 
         internal static string Traduce(string Sql)
         {
+            // Text columns are laid out with Jet's comparison, so = and ORDER BY on them ignore case.
+            if (Regex.IsMatch(Sql, @"^\s*(CREATE|ALTER)\s+TABLE\b", RegexOptions.IgnoreCase))
+                Sql = Texto.Replace(Sql, "$1 COLLATE JET");
             Match Columnas = Alter.Match(Sql);
             if (Columnas.Success)
             {
@@ -270,7 +277,9 @@ namespace System.Data.OleDb
                 Desde = Texto.Index + Texto.Length;
             }
             Salida.Append(Codigo(Sql.Substring(Desde), Desde > 0, false));
-            string Resultado = Salida.ToString();
+            // ORDER BY sorts as Jet does, also on expressions such as TRIM(x), which carry no collation.
+            string Resultado = Orden.Replace(Salida.ToString(), m => "ORDER BY " + string.Join(",", Array.ConvertAll(m.Groups[1].Value.Split(','),
+                t => Termino.Replace(t, c => c.Groups[1].Value + " COLLATE JET" + c.Groups[2].Value))));
             Match Limite = Top.Match(Resultado);
             if (Limite.Success)
                 Resultado = Top.Replace(Resultado, "SELECT ", 1) + " LIMIT " + Limite.Groups[1].Value;
@@ -324,6 +333,24 @@ namespace System.Data.OleDb
     internal class JetUcase : SqliteFunction
     {
         public override object Invoke(object[] args) { return args[0] is DBNull ? args[0] : Convert.ToString(args[0], CultureInfo.InvariantCulture).ToUpperInvariant(); }
+    }
+
+    // Jet compares text without regard to case, for every letter (SQLite folds only A-Z).
+    [SqliteFunction(Name = "JET", FuncType = FunctionType.Collation)]
+    internal class JetCompara : SqliteFunction
+    {
+        public override int Compare(string param1, string param2) { return CultureInfo.InvariantCulture.CompareInfo.Compare(param1, param2, CompareOptions.IgnoreCase); }
+    }
+
+    [SqliteFunction(Name = "LIKE", Arguments = 2, FuncType = FunctionType.Scalar)]
+    internal class JetLike : SqliteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            if (args[0] is DBNull || args[1] is DBNull) return DBNull.Value;
+            string Patron = "^" + Regex.Escape(Convert.ToString(args[0], CultureInfo.InvariantCulture)).Replace("%", ".*").Replace("_", ".") + "$";
+            return Regex.IsMatch(Convert.ToString(args[1], CultureInfo.InvariantCulture), Patron, RegexOptions.IgnoreCase | RegexOptions.CultureInvariant | RegexOptions.Singleline) ? 1 : 0;
+        }
     }
 
     [SqliteFunction(Name = "MID", Arguments = 3, FuncType = FunctionType.Scalar)]
