@@ -33,7 +33,6 @@ namespace CrystalDecisions.CrystalReports.Engine
         public object DataSource { get; private set; }
         public ReportDefinition ReportDefinition { get; } = new ReportDefinition();
         public void SetDataSource(DataTable dataTable) { DataSource = dataTable; }
-        public void SetDataSource(DataSet dataSet) { DataSource = dataSet.Tables.Count > 0 ? dataSet.Tables[0] : null; }
     }
 
     public class ReportClass : ReportDocument
@@ -57,13 +56,13 @@ namespace CrystalDecisions.ReportSource
 
     public static class CachedReportConstants
     {
-        public static readonly TimeSpan DEFAULT_TIMEOUT = TimeSpan.FromHours(6);
+        public static readonly TimeSpan DEFAULT_TIMEOUT = TimeSpan.Zero;
     }
 }
 
 namespace CrystalDecisions.Windows.Forms
 {
-    public enum ToolPanelViewType { None, GroupTree, ParameterPanel }
+    public enum ToolPanelViewType { None }
 
     public class CrystalReportViewer : Control
     {
@@ -77,7 +76,6 @@ namespace CrystalDecisions.Windows.Forms
         public bool ShowCopyButton { get; set; }
         public bool ShowGroupTreeButton { get; set; }
         public ToolPanelViewType ToolPanelView { get; set; }
-        public DataGridView Grilla { get { return grilla; } }
 
         public object ReportSource
         {

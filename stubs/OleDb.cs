@@ -21,7 +21,7 @@ namespace System.Data.OleDb
 {
     public static class OleDbSchemaGuid
     {
-        public static readonly Guid Tables = new Guid("c8b52229-5cf3-11ce-ade5-00aa0044773d");
+        public static readonly Guid Tables = Guid.Empty;
     }
 
     public sealed class OleDbConnection : DbConnection
@@ -47,7 +47,7 @@ namespace System.Data.OleDb
         }
         public override string Database { get { return ""; } }
         public override string DataSource { get { return Archivo(); } }
-        public override string ServerVersion { get { return "04.00.0000"; } }
+        public override string ServerVersion { get { return ""; } }
         public override ConnectionState State { get { return Sqlite != null || Excel != null ? ConnectionState.Open : ConnectionState.Closed; } }
 
         private DbConnectionStringBuilder Partes()
@@ -174,7 +174,6 @@ namespace System.Data.OleDb
     {
         private readonly OleDbParameterCollection parametros = new OleDbParameterCollection();
 
-        public OleDbCommand() { }
         public OleDbCommand(string cmdText, OleDbConnection connection) { CommandText = cmdText; Connection = connection; }
 
         public override string CommandText { get; set; }
@@ -222,14 +221,12 @@ namespace System.Data.OleDb
     public sealed class OleDbDataAdapter : DbDataAdapter
     {
         public OleDbDataAdapter() { }
-        public OleDbDataAdapter(OleDbCommand selectCommand) { SelectCommand = selectCommand; }
         public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection) { SelectCommand = new OleDbCommand(selectCommandText, selectConnection); }
         public OleDbDataAdapter(string selectCommandText, string selectConnectionString) : this(selectCommandText, new OleDbConnection(selectConnectionString)) { }
 
         public new OleDbCommand SelectCommand { get { return (OleDbCommand)base.SelectCommand; } set { base.SelectCommand = value; } }
         public new OleDbCommand InsertCommand { get { return (OleDbCommand)base.InsertCommand; } set { base.InsertCommand = value; } }
         public new OleDbCommand UpdateCommand { get { return (OleDbCommand)base.UpdateCommand; } set { base.UpdateCommand = value; } }
-        public new OleDbCommand DeleteCommand { get { return (OleDbCommand)base.DeleteCommand; } set { base.DeleteCommand = value; } }
     }
 
     /// <summary>Jet SQL into SQLite, and the Excel sheets.</summary>

@@ -1,8 +1,7 @@
 #!/usr/bin/env python3
 # Stand-in for the public UF web service that ClassTeamv.UfValor asks: GET /api/uf/D-M-YYYY
-# answers, for that date, a JSON body whose "serie" carries the day's "valor". The values come
-# from the data file it is given, one line a date: D-M-YYYY;valor (decimal point). A date the file
-# lacks gets an empty "serie".
+# answers, for that date, {"serie":[{"valor":v}]}. The values come from the data file it is given,
+# one line a date: D-M-YYYY;valor (decimal point). A date the file lacks gets {"serie":[]}.
 # Usage: servicio_uf.py DATA_FILE [PORT]   (serves on 127.0.0.1, port 8090 by default)
 import json
 import sys
@@ -33,8 +32,8 @@ class ServicioUf(BaseHTTPRequestHandler):
         except ValueError:
             self.send_error(400)
             return
-        serie = [{'fecha': '%04d-%02d-%02dT03:00:00.000Z' % clave, 'valor': valores[clave]}] if clave in valores else []
-        cuerpo = json.dumps({'codigo': 'uf', 'unidad_medida': 'Pesos', 'serie': serie}, separators=(',', ':')).encode('utf-8')
+        serie = [{'valor': valores[clave]}] if clave in valores else []
+        cuerpo = json.dumps({'serie': serie}, separators=(',', ':')).encode('utf-8')
         self.send_response(200)
         self.send_header('Content-Type', 'application/json; charset=utf-8')
         self.send_header('Content-Length', str(len(cuerpo)))

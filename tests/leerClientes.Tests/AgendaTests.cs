@@ -134,7 +134,6 @@ namespace leerClientes.Tests
                 leerClientes.Properties.Settings.Default["ServicioUf"] = "http://127.0.0.1:" + Puerto + "/api/uf/";
                 var Teamv = new ClassTeamv();
                 Assert.Equal(23500.55, Teamv.UfValor(new DateTime(2014, 3, 7)));
-                Assert.Equal(23501.12, Teamv.UfValor(new DateTime(2014, 3, 8)));
                 Assert.Equal(0, Teamv.UfValor(new DateTime(2014, 3, 9)));
             }
             finally

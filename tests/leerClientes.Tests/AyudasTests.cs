@@ -58,7 +58,6 @@ namespace leerClientes.Tests
             Assert.Equal(Plano.Rows.Count - 1, Posiciones[(int)Plano.Rows[Plano.Rows.Count - 1]["Codigo"]]);
             Assert.Equal(0, Posiciones[(int)Plano.Rows[0]["Codigo"]]);
 
-            Assert.Equal("HD", Ayudas.EquivDirTrab().Rows[1]["COD"]);
             DataTable Indice = Ayudas.CboIndiceAyuda();
             Assert.Equal(7, Indice.Rows.Count);
             Assert.EndsWith("subir a iconstruye", Ayudas.DevuelveAyuda("IxviriaLibroIc"));

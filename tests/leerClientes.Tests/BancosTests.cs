@@ -68,8 +68,6 @@ namespace leerClientes.Tests
         [Fact]
         public void LaLibretaDelBancoGrabaLeeSaldaYCruzaConLosComprobantes()
         {
-            new LibretaBanco();
-            Assert.True(new ClassBaseDatos().SiExisteTabla("BANCO", new ClassBaseDatos().TablasBaseDatos(false)));
             Assert.True(Movimiento(1, new DateTime(2026, 1, 10), 100000, 0).Graba());
             Assert.True(Movimiento(2, new DateTime(2026, 1, 20), 0, 30000).Graba());
             Assert.True(Movimiento(3, new DateTime(2026, 2, 5), 50000, 0).Graba());

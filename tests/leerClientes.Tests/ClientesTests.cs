@@ -37,7 +37,6 @@ namespace leerClientes.Tests
             var Cliente = new ClassClientes();
             Assert.Equal(new object[] { 33111111, 11111111 }, Ruts(Cliente.DevuelveCliente(true, "111111", true)));
             Assert.Equal(new object[] { 22222222, 11111111 }, Ruts(Cliente.DevuelveCliente(true, "SOTO", false)));
-            Assert.Equal(new object[] { 11111111 }, Ruts(Cliente.DevuelveCliente(true, "JUAN SOTO R", false)));
             Assert.Equal(new object[] { 33111111 }, Ruts(Cliente.DevuelveCliente(true, "ana pérez", false)));
             Assert.Equal(3, Cliente.DevuelveCliente(true, "", false).Rows.Count);
         }

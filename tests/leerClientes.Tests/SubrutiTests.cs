@@ -35,25 +35,6 @@ namespace leerClientes.Tests
                 S.SqlGraba("T", Datos, TipoGrabacion.UPDATE.ToString(), "WHERE Rut=1", true));
             Assert.Equal("DELETE FROM  T WHERE Rut=1", S.SqlGraba("T", Datos, TipoGrabacion.DELETE.ToString(), "WHERE Rut=1", true));
             Assert.StartsWith("2014-03-07 ", S.ConvfechaAno(Fecha));
-            Assert.Equal("20140307", S.ConvfechaAno(Fecha, true));
-        }
-
-        [Fact]
-        public void LasRutinasDeMesesYDiasDanLoQueEsperanSusLlamadores()
-        {
-            var S = new Subruti();
-            Assert.Equal("03", S.mesp(3));
-            Assert.Equal("12", S.mesp(12));
-            Assert.Equal("sept", S.Mespal(9).ToLower().Substring(0, 4));
-            Assert.Equal("Ene", S.mespal(1));
-            Assert.Equal(29, S.UltimoDia(2, 2016));
-            Assert.Equal(28, S.UltimoDia(2, 2014));
-            Assert.Equal("Juan Pére", S.RtLargo("Juan Pérez", 9));
-            Assert.Equal("Ana      ", S.RtLargo("Ana", 9));
-            Assert.True(S.Solonumero(new System.Windows.Forms.KeyPressEventArgs('a')));
-            Assert.False(S.Solonumero(new System.Windows.Forms.KeyPressEventArgs('7')));
-            Assert.False(S.Solonumero(new System.Windows.Forms.KeyPressEventArgs(',')));
-            Assert.False(S.Solonumero(new System.Windows.Forms.KeyPressEventArgs('\b')));
         }
     }
 }

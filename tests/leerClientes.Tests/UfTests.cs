@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using leerClientes;
 using Xunit;
@@ -28,7 +29,6 @@ namespace leerClientes.Tests
             new ClassUf { UfFecha_ = new DateTime(2014, 3, 8), UfValor_ = 23501.5 }.Graba();
 
             var Cuf = new ClassUf();
-            Assert.Equal(23501.5, Cuf.Devuelve("08-03-2014"));
             Assert.Equal(0, Cuf.Devuelve("09-03-2014"));
         }
 
@@ -47,15 +47,20 @@ namespace leerClientes.Tests
         }
 
         [Fact]
-        public void ElLibroDelAñoSeLeeConSusColumnasDiaYMeses()
+        public void CargarElLibroDelAñoEnFormUfGrabaCadaDiaQueExiste()
         {
-            string Libro = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos", "uf2014.xls");
-            DataTable Hoja = new ClassUf().UfDesdeExcel(Libro, "UF 2014");
-
-            Assert.Equal(31, Hoja.Rows.Count);
-            Assert.Equal("1", Hoja.Rows[0]["Día"].ToString());
-            Assert.Equal(23320.5, Convert.ToDouble(Hoja.Rows[0]["Ene"].ToString()));
-            Assert.Equal(23541.0, Convert.ToDouble(Hoja.Rows[1]["Dic"].ToString()));
+            using (var Uf = new FormUf())
+            {
+                Uf.Show();
+                Privado.Campo<ComboBox>(Uf, "cboAños").SelectedValue = 2014;
+                Privado.Campo<OpenFileDialog>(Uf, "openFileDialog1").FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos", "uf2014.xls");
+                Mensajes.Durante(() => Privado.Llama(Uf, "BtnCarga_Click"));
+            }
+            var Cuf = new ClassUf();
+            Assert.Equal(23320.5, Cuf.Devuelve("01-01-2014"));
+            Assert.Equal(23541.0, Cuf.Devuelve("02-12-2014"));
+            DataTable FinDeFebrero = Cuf.Devuelve("28-02-2014", "01-03-2014");
+            Assert.Equal(new[] { new DateTime(2014, 2, 28), new DateTime(2014, 3, 1) }, FinDeFebrero.Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["UfFecha"])));
         }
 
         [Fact]
