@@ -318,8 +318,8 @@ namespace leerClientes
                     Dw["Codigo"] = Dt.Rows[I]["MOVIMI"].ToString();
                     Dw["m" + oSbrt.mesp(Fec.Month)] = Grupos[0] - Grupos[1];
                     ING.Rows.Add(Dw);
+                    Dr = new[] { Dw };
                 }
-                Dr = ING.Select("Codigo=" + Dt.Rows[I]["MOVIMI"].ToString());
                 long.TryParse(Dr[0]["Ing"].ToString(), out Grupos[3]);
                 long.TryParse(Dr[0]["Gto"].ToString(), out Grupos[4]);
                 Dr[0]["Ing"] = Grupos[3] + Grupos[0];

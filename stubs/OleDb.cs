@@ -236,7 +236,7 @@ namespace System.Data.OleDb
         private static readonly Regex Fecha = new Regex("#([^#]+)#");
         private static readonly Regex Top = new Regex(@"\bSELECT\s+TOP\s+(\d+)\s+", RegexOptions.IgnoreCase);
         private static readonly Regex Alter = new Regex(@"^\s*ALTER\s+TABLE\s+(\S+)\s+ADD\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
-        private static readonly Regex Texto = new Regex(@"\b(CHAR\s*\(\s*\d+\s*\)|LONGCHAR)", RegexOptions.IgnoreCase);
+        private static readonly Regex TipoTexto = new Regex(@"\b(CHAR\s*\(\s*\d+\s*\)|LONGCHAR)", RegexOptions.IgnoreCase);
         private static readonly Regex Orden = new Regex(@"\bORDER\s+BY\s+(.*)$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
         private static readonly Regex Termino = new Regex(@"^\s*(.*?)(\s+(?:ASC|DESC))?\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
@@ -256,7 +256,7 @@ namespace System.Data.OleDb
         {
             // Text columns are laid out with Jet's comparison, so = and ORDER BY on them ignore case.
             if (Regex.IsMatch(Sql, @"^\s*(CREATE|ALTER)\s+TABLE\b", RegexOptions.IgnoreCase))
-                Sql = Texto.Replace(Sql, "$1 COLLATE JET");
+                Sql = TipoTexto.Replace(Sql, "$1 COLLATE JET");
             Match Columnas = Alter.Match(Sql);
             if (Columnas.Success)
             {
