@@ -265,7 +265,7 @@ namespace leerClientes
                 case "CARACTERLARGO":
                     if (SqlServer)
                     {
-                        Devuelve.Append("VARCHAR ");
+                        Devuelve.Append("VARCHAR(MAX) ");
                         if (Campos[Registro, 3] == "NO")
                         {
                             Devuelve.Append(" NOT NULL");
@@ -307,7 +307,7 @@ namespace leerClientes
                 case "FOTO":
                     if (SqlServer)
                     {
-                        Devuelve.Append("VARBINARY ");
+                        Devuelve.Append("VARBINARY(MAX) ");
                         if (Campos[Registro, 3] == "NO")
                         {
                             Devuelve.Append(" NOT NULL");
@@ -379,6 +379,7 @@ namespace leerClientes
                 OleDbConnection ConexionSql = new OleDbConnection(ClassParametros.ConexionSisconta);
                 ConexionSql.Open();
                 Tablas = ConexionSql.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" });
+                ConexionSql.Close();
             }
 
             return Tablas;
@@ -462,19 +463,21 @@ namespace leerClientes
                 DaAcc.Fill(Dt);
             }
         }
-        //Metodo para traer una tabla solo con where
-        public DataTable TablaConFiltro(string Tabla, string Sql)
+        //Metodo para traer una tabla solo con where; los Valores van como parametros @p0, @p1...
+        public DataTable TablaConFiltro(string Tabla, string Sql, params object[] Valores)
         {
             DataTable Datos = new DataTable();
 
             if (ClassParametros.BaseDatosDefecto == TipoBd.SqlServer.ToString())
             {
                 SqlDataAdapter DaSql = new SqlDataAdapter(Sql, ClassParametros.ConexionSqlServer);
+                for (int i = 0; i < Valores.Length; i++) DaSql.SelectCommand.Parameters.AddWithValue("@p" + i, Valores[i]);
                 DaSql.Fill(Datos);
             }
             else if (ClassParametros.BaseDatosDefecto == TipoBd.Access.ToString())
             {
                 OleDbDataAdapter DaAcc = new OleDbDataAdapter(Sql.ToString(), ClassParametros.ConexionDefecto);
+                for (int i = 0; i < Valores.Length; i++) DaAcc.SelectCommand.Parameters.AddWithValue("@p" + i, Valores[i]);
                 DaAcc.Fill(Datos);
             }
 

@@ -85,7 +85,7 @@ namespace leerClientes
                 Dt.Rows[i][CampoRs] = SbMaep.ToString();
             }
         }
-        public DataTable TablaCombo(string Tabla, string Filtro)
+        public DataTable TablaCombo(string Tabla, string Filtro, params object[] Valores)
         {
 
             var Tbl = new DataTable();
@@ -105,7 +105,7 @@ namespace leerClientes
                 var SbCbo = new StringBuilder("SELECT ");
                 Combo = DatosCbo(Tabla);
                 SbCbo.Append(Combo[0] + ",TRIM(" + Combo[1] + ") AS " + Combo[1] + " FROM " + Tabla + Filtro + " ORDER BY " + Combo[1]);
-                Tbl = TablaConFiltro(Tabla, SbCbo.ToString());
+                Tbl = TablaConFiltro(Tabla, SbCbo.ToString(), Valores);
             }
 
             return Tbl;
@@ -120,7 +120,7 @@ namespace leerClientes
         {
             var Nombres = "";
             var Arreglo = DatosCbo(Tbl);
-            var TablaNomb = TablaCombo(Tbl, " WHERE " + Arreglo[0] + "=" + Busca);
+            var TablaNomb = TablaCombo(Tbl, " WHERE " + Arreglo[0] + "=@p0", Busca);
             var RsmDr = TablaNomb.Select(Arreglo[0] + "='" + Busca + "'");
             if (RsmDr.Length > 0)
             {
@@ -143,35 +143,35 @@ namespace leerClientes
             {
                 case "PROVEED":
                     Sb.Append("MAEPREL FROM " + Tabla);
-                    Sb.Append(" WHERE MAEPRUT=" + Busqueda);
+                    Sb.Append(" WHERE MAEPRUT=@p0");
                     break;
                 case "MAEP_10":
                 case "CLIENTES":
                     Sb.Append("MAEPRAS,MAEPAPE,MAEPAPM FROM " + Tabla);
-                    Sb.Append(" WHERE MAEPRUT=" + Busqueda);
+                    Sb.Append(" WHERE MAEPRUT=@p0");
                     break;
                 case "PLCUENT":
                     Sb.Append("PCTNOMB FROM PLCUENT ");
-                    Sb.Append(" WHERE PCTCODI=" + Busqueda);
+                    Sb.Append(" WHERE PCTCODI=@p0");
                     break;
                 case "CECOSTO":
                     Sb.Append("COSNOMB FROM " + Tabla);
-                    Sb.Append(" WHERE COSCODI=" + Busqueda);
+                    Sb.Append(" WHERE COSCODI=@p0");
                     break;
                 case "HABDESC":
                     Sb.Append("HDDESCRI FROM " + Tabla);
-                    Sb.Append(" WHERE HDCODIG=" + Busqueda);
+                    Sb.Append(" WHERE HDCODIG=@p0");
                     break;
                 case "ISAPRE":
                     Sb.Append("ISNOMBRE FROM " + Tabla);
-                    Sb.Append(" WHERE ISCODIGO=" + Busqueda);
+                    Sb.Append(" WHERE ISCODIGO=@p0");
                     break;
             }
 
-            Tbl = TablaConFiltro("", Sb.ToString());
+            Tbl = TablaConFiltro("", Sb.ToString(), Busqueda);
             if (Tbl.Rows.Count > 0)
             {
-                if (Tabla == "MAEP_10")
+                if (Tabla == "MAEP_10" || Tabla == "CLIENTES")
                 {
                     Nombres = Tbl.Rows[0]["MAEPRAS"] + " " + Tbl.Rows[0]["MAEPAPE"] + " " + Tbl.Rows[0]["MAEPAPM"];
                 }
@@ -633,7 +633,7 @@ namespace leerClientes
                 {
                     switch (TablaL)
                     {
-                        case "Clientes":
+                        case "CLIENTES":
                             if (Filtro.Trim().Length > 0)
                             {
                                 SbLike.Append(DevStr("Uper", BaseDatos, CampoBuscado[2]));

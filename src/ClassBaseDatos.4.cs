@@ -54,7 +54,9 @@ namespace leerClientes
                 ClassParametros.Mensaje = ex.Message;
             }
             sqlCon.Close();
-            long.TryParse(sDato, out lrt);
+            double dDato;
+            double.TryParse(sDato, out dDato);
+            lrt = (long)Math.Round(dDato);
             return lrt;
         }
 
@@ -181,7 +183,7 @@ namespace leerClientes
                 SqlConnection sqlCon = new SqlConnection(ClassParametros.ConexionSqlServer);
                 SqlCommand sqlCmd = new SqlCommand(Sb.ToString(), sqlCon);
                 sqlCon.Open();
-                sTot = sqlCmd.ExecuteScalar().ToString();
+                sTot = Convert.ToString(sqlCmd.ExecuteScalar());
                 sqlCon.Close();
             }
             else if (ClassParametros.BaseDatosDefecto == TipoBd.Access.ToString())
@@ -189,7 +191,7 @@ namespace leerClientes
                 OleDbConnection sqlCon = new OleDbConnection(ClassParametros.ConexionDefecto);
                 OleDbCommand sqlCmd = new OleDbCommand(Sb.ToString(), sqlCon);
                 sqlCon.Open();
-                sTot = sqlCmd.ExecuteScalar().ToString();
+                sTot = Convert.ToString(sqlCmd.ExecuteScalar());
                 sqlCon.Close();
             }
             double.TryParse(sTot, out dTot);
@@ -496,15 +498,14 @@ namespace leerClientes
                 }
             }
         }
+        private static readonly Random randNum = new Random();
         public string DevRandom()
         {
-            Random randNum = new Random();
             return randNum.Next(0, 999999999).ToString();
         }
 
         public Int64 DevRandomNro()
         {
-            Random randNum = new Random();
             return randNum.Next(0, 999999999);
         }
     }

@@ -3,10 +3,10 @@
 // A .mdb data source is an SQLite file (Mono.Data.Sqlite) at the Data Source path, |DataDirectory|
 // resolved as .NET does, created on first open; the Jet SQL the program sends is turned into
 // SQLite (#date# literals, SELECT TOP n, string +, ALTER TABLE ... ADD of several columns, and the
-// Jet functions UCASE, MID, STR, INT, YEAR, MONTH and RIGHT), and text compares as in Jet, without
-// regard to case (LIKE, = on text columns, ORDER BY). An Excel 8.0 data source is read
-// with ExcelDataReader: SELECT * FROM [Sheet$] gives the sheet's rows, the first row naming the
-// columns.
+// Jet functions UCASE, MID, STR, INT, YEAR, MONTH and RIGHT; @name parameters bound by position),
+// and text compares as in Jet, without regard to case (LIKE, = on text columns, ORDER BY). An
+// Excel 8.0 data source is read with ExcelDataReader: SELECT * FROM [Sheet$] gives the sheet's
+// rows, the first row naming the columns.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -289,6 +289,8 @@ namespace System.Data.OleDb
             Parte = Fecha.Replace(Parte, m => "'" + FechaSql(DateTime.Parse(m.Groups[1].Value, CultureInfo.CurrentCulture)) + "'");
             if (TrasLiteral) Parte = Regex.Replace(Parte, @"^\s*\+", "||");
             if (AntesLiteral) Parte = Regex.Replace(Parte, @"\+\s*$", "||");
+            // Jet takes a name such as @p0 as a parameter, bound by position like ?.
+            Parte = Regex.Replace(Parte, @"@\w+", "?");
             // RIGHT is a keyword (RIGHT JOIN) in SQLite, so the function goes by another name.
             return Regex.Replace(Parte, @"\bRIGHT\s*\(", "JETRIGHT(", RegexOptions.IgnoreCase);
         }

@@ -41,7 +41,7 @@ namespace leerClientes.Tests
                 Grilla.DataSource = Proximas;
                 var Leida = new ClassAgenda();
                 Leida.LlenaClase(ref Grilla, 1, false);
-                Assert.Equal("Juan", Leida.Pe_Rsocial);
+                Assert.Equal("Juan Soto", Leida.Pe_Rsocial.Trim());
                 Leida.AGOBSER_ = "Balance anual";
                 Assert.True(Leida.Graba());
             }

@@ -28,6 +28,10 @@ namespace leerClientes.Tests
             Assert.Equal(new[] { "ParNumero", "ParDueño", "ParSector", "ParUbicacion", "ParInmob" }, Columnas("Parcelas"));
             Assert.False(Bd.SiFaltanCampos("Parcelas"));
             Assert.Equal(1, Bd.MaxContSum("Contar", "*", "Parcelas", ""));
+
+            // SQL Server gets long text and photos without a length limit.
+            Assert.Contains("ReuTema VARCHAR(MAX)", Bd.DevuelveStringTabla("Reuniones", true, false));
+            Assert.Contains("EmClogo VARBINARY(MAX)", Bd.DevuelveStringTabla("Empresas", true, false));
         }
 
         [Fact]
@@ -58,6 +62,7 @@ namespace leerClientes.Tests
             Assert.Equal(3500, Bd.MaxContSum("Suma", "FacTotal", "LIBROCOMPRAS", "WHERE FacMes=3"));
             Assert.Equal(20, Bd.MaxContSum("Maximo", "FacFolio", "LIBROCOMPRAS", ""));
             Assert.Equal(3, Bd.MaxContSum("Contar", "FacFolio", "LIBROCOMPRAS", ""));
+            Assert.Equal(3, Bd.MaxContSum("Prom", "FacMes", "LIBROCOMPRAS", ""));
         }
 
         [Fact]
@@ -67,8 +72,9 @@ namespace leerClientes.Tests
             Bd.Graba("INSERT INTO CLIENTES (MAEPRUT, MAEPRAS, MAEPAPE, MAEPAPM) VALUES (11111111, 'Juan', 'Soto', 'Rojas')");
             Bd.Graba("INSERT INTO CLIENTES (MAEPRUT, MAEPRAS) VALUES (22222222, 'Ana')");
 
-            Assert.Equal("Juan", Bd.Nombres("CLIENTES", "11111111").Trim());
+            Assert.Equal("Juan Soto Rojas", Bd.Nombres("CLIENTES", "11111111").Trim());
             Assert.Equal("NO EXISTE", Bd.Nombres("CLIENTES", "33333333"));
+            Assert.Equal("Ana", Bd.NombresCbo("CLIENTES", "22222222"));
 
             DataTable Sectores = Bd.TablaCombo(TbVir.Sectores.ToString(), "");
             Assert.Equal(new[] { "1", "A", "3", "C" }, new[] { Sectores.Rows[0]["COD"], Sectores.Rows[0]["DES"], Sectores.Rows[2]["COD"], Sectores.Rows[2]["DES"] });
@@ -76,6 +82,17 @@ namespace leerClientes.Tests
             DataTable Clientes = Bd.TablaCombo(Tablas.CLIENTES.ToString(), " WHERE MAEPRUT>20000000");
             Assert.Single(Clientes.Rows);
             Assert.Equal("Ana", Clientes.Rows[0]["MAEPRAS"]);
+        }
+
+        [Fact]
+        public void LaAyudaDeClientesBuscaPorNombreYApellidos()
+        {
+            Bd.ValidaBd("Clientes");
+            Bd.Graba("INSERT INTO Clientes (CRut, CDv, CNombreRs, CApPaterno, CApMaterno) VALUES (11111111, '1', 'Juan', 'Soto', 'Rojas')");
+            Bd.Graba("INSERT INTO Clientes (CRut, CDv, CNombreRs, CApPaterno, CApMaterno) VALUES (22222222, '2', 'Ana', 'Pérez', 'Soto')");
+
+            DataTable Ayuda = Bd.TablaConFiltro("", Bd.DevSqlLike(Tablas.CLIENTES.ToString(), false, "juan soto"));
+            Assert.Equal(11111111, Convert.ToInt32(Ayuda.Rows.Cast<DataRow>().Single()["CRut"]));
         }
     }
 }
