@@ -209,12 +209,12 @@ namespace leerClientes
             System.Globalization.CultureInfo myCI = new System.Globalization.CultureInfo("es-CL");
 
             DateTime DtSem = DateTime.MinValue;
-            // DayOfWeek counts Sunday as 0. For a Wednesday (3) this steps back 2 days to Monday.
-            // For a Sunday it lands on the next day's Monday.
-            DtSem = Fecha.AddDays(1 - Convert.ToDouble(Fecha.DayOfWeek));
+            // DayOfWeek counts Sunday as 0, so it is shifted to count Monday as 0 and Sunday as 6.
+            // For a Wednesday this steps back 2 days to Monday, for a Sunday 6.
+            DtSem = Fecha.AddDays(-((Convert.ToDouble(Fecha.DayOfWeek) + 6) % 7));
             DateTime DtSemIni = DtSem.Date;
             // The Monday after the week's Sunday at midnight, so the upper bound takes in all of Sunday.
-            DtSem = Fecha.AddDays(8 - Convert.ToDouble(Fecha.DayOfWeek));
+            DtSem = Fecha.AddDays(7 - (Convert.ToDouble(Fecha.DayOfWeek) + 6) % 7);
             DateTime DtSemFin = DtSem.Date;
 
             DataTable Tabla_Rec = new DataTable();
@@ -262,11 +262,12 @@ namespace leerClientes
             {
                 Nfila = Tabla_Rec.NewRow();
                 Hora = Convert.ToInt32(Dhoras.Rows[i]["hora"].ToString());
-                // Three-digit times have a one-digit hour. 930 gives "9:30" and 1415 gives
-                // "14:15". This must match the format used at 663 for the lookup to find the row.
+                // Times below 1000 have a one-digit hour, padded to three digits. 30 gives "0:30",
+                // 930 gives "9:30" and 1415 gives "14:15". This must match the format used below
+                // for the lookup to find the row.
                 if (Hora < 1000)
                 {
-                    Nfila["Hora"] = Hora.ToString().Substring(0, 1) + ":" + Hora.ToString().Substring(1, 2);
+                    Nfila["Hora"] = Hora.ToString("000").Substring(0, 1) + ":" + Hora.ToString("000").Substring(1, 2);
                 }
                 else
                 {
@@ -292,7 +293,7 @@ namespace leerClientes
                 Cadena1 = new StringBuilder();
                 if (Hora < 1000)
                 {
-                    Cadena1.Append(Hora.ToString().Substring(0, 1) + ":" + Hora.ToString().Substring(1, 2));
+                    Cadena1.Append(Hora.ToString("000").Substring(0, 1) + ":" + Hora.ToString("000").Substring(1, 2));
                 }
                 else
                 {

@@ -105,6 +105,10 @@ namespace leerClientes
         {
             Rut = Convert.ToInt32(RutCli);
             var Dt = DevuelveCliente(Rut.ToString());
+            if (Dt.Rows.Count == 0)
+            {
+                return "";
+            }
             var Cliente = new StringBuilder(Dt.Rows[0]["MAEPRAS"].ToString().Trim());
             if (Dt.Rows[0]["MAEPAPE"].ToString().Trim().Length > 0)
             {

@@ -180,9 +180,9 @@ namespace leerClientes
                 int.TryParse(Dt.Rows[0]["ParDueño2"].ToString(), out ParDueño2);
                 ParSector = Dt.Rows[0]["ParSector"].ToString();
                 ParUbicacion = Dt.Rows[0]["ParUbicacion"].ToString();
-                // Convert.ToDateTime throws if the column is null or empty, because the text is
-                // then "".
-                ParInscripcion = Convert.ToDateTime(Dt.Rows[0]["ParInscripcion"].ToString());
+                // A null or empty column keeps the 1900-01-01 default.
+                if (!DateTime.TryParse(Dt.Rows[0]["ParInscripcion"].ToString(), out ParInscripcion))
+                    ParInscripcion = new DateTime(1900, 1, 1);
                 ParMedidor = Dt.Rows[0]["ParMedidor"].ToString();
                 int.TryParse(Dt.Rows[0]["ParEstado"].ToString(), out ParEstado);
                 

@@ -288,15 +288,14 @@ namespace leerClientes
         {
             Subruti F = new Subruti();
             StringBuilder SSQL = new StringBuilder();
-            // For detail rows the condition is PENID alone. It therefore matches every detail line
-            // that shares that PENID.
+            // PENID with PENFEE picks one detail line among those that share that PENID.
             SSQL.Append(" WHERE PENID=" + PENID);
+            // Access date literals are enclosed in # characters. ConvfechaAno supplies the
+            // date text placed between them.
+            SSQL.Append(" AND PENFEE=#" + F.ConvfechaAno(PENFEE) + "#");
 
             if (GrabaEncab)
             {
-                // Access date literals are enclosed in # characters. ConvfechaAno supplies the
-                // date text placed between them.
-                SSQL.Append(" AND PENFEE=#" + F.ConvfechaAno(PENFEE) + "#");
                 SSQL.Append(" AND PENRUT=" + PENRUT);
 
             }
@@ -427,6 +426,9 @@ namespace leerClientes
                     SSQL.Append(" PENSTA=3 ");
                     Filtro = true;
                 };
+                // With no status chosen, no task matches.
+                if (!Filtro)
+                    SSQL.Append(" 1=0 ");
                 SSQL.Append(") AND PENTIPO=" + Tp);
             };
             if (Todos)
@@ -478,6 +480,9 @@ namespace leerClientes
                     SSQL.Append(" PENSTA=3 ");
                     Filtro = true;
                 };
+                // With no status chosen, no task matches.
+                if (!Filtro)
+                    SSQL.Append(" 1=0 ");
             };
 
             SSQL.Append(" ORDER BY PENPRI");

@@ -174,7 +174,10 @@ namespace leerClientes
 
             for (int Reg = 0; Reg < Dt.Rows.Count; Reg++)
             {
-                // The Clave value goes into the filter as bare text, so it must be numeric.
+                // The Clave value goes into the filter as bare text, so it must be numeric; an
+                // empty one is skipped.
+                if (Dt.Rows[Reg][Clave].ToString().Trim().Length == 0)
+                    continue;
                 Dr = ParcDts.Select("PropRut=" + Dt.Rows[Reg][Clave].ToString());
                 if (Dr.Length > 0)
                     Dt.Rows[Reg][Campo] = Nom(Dr);

@@ -47,16 +47,18 @@ namespace leerClientes.Tests
             }
 
             Assert.True(Cita(Lunes.AddDays(6).AddHours(15), "Cierre").Graba());
-            DataTable Semana = Primera.DevuelveSemana(Lunes.AddDays(3));
+            Assert.True(Cita(Lunes.AddDays(1).AddMinutes(30), "Aviso").Graba());
+            DataTable Semana = Primera.DevuelveSemana(Lunes.AddDays(6));
             Assert.Equal(new[] { "Hora", "lunes", "martes", "miércoles", "jueves", "viernes", "sábado", "domingo" }, Semana.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
-            Assert.Equal(new[] { "9:30", "15:00" }, Semana.Rows.Cast<DataRow>().Select(r => r["Hora"]));
-            Assert.Equal("Juan S: Balance anual", Semana.Rows[0]["miércoles"]);
-            Assert.Equal("Juan S: Firma", Semana.Rows[1]["lunes"]);
-            Assert.Equal("Juan S: Cierre", Semana.Rows[1]["domingo"]);
-            Assert.Equal("", Semana.Rows[0]["lunes"]);
+            Assert.Equal(new[] { "0:30", "9:30", "15:00" }, Semana.Rows.Cast<DataRow>().Select(r => r["Hora"]));
+            Assert.Equal("Juan S: Aviso", Semana.Rows[0]["martes"]);
+            Assert.Equal("Juan S: Balance anual", Semana.Rows[1]["miércoles"]);
+            Assert.Equal("Juan S: Firma", Semana.Rows[2]["lunes"]);
+            Assert.Equal("Juan S: Cierre", Semana.Rows[2]["domingo"]);
+            Assert.Equal("", Semana.Rows[1]["lunes"]);
 
             Assert.True(Primera.Elimina());
-            Assert.Equal(2, Primera.DevuelveDatos().Rows.Count);
+            Assert.Equal(3, Primera.DevuelveDatos().Rows.Count);
         }
 
         [Fact]

@@ -28,6 +28,7 @@ namespace leerClientes.Tests
             Assert.Equal(new[] { "1", "Juan", "Soto", "Rojas", "Los Aromos", "Ñuñoa", "Juan Soto Rojas" },
                 new[] { Cliente.Cli_Dv, Cliente.Cli_RazonSocial, Cliente.Cli_ApellidoPaterno, Cliente.Cli_ApellidoMaterno, Cliente.Cli_Calle, Cliente.Cli_Comuna, Cliente.Rs_ });
             Assert.Equal("Comercial Sotomayor Ltda", Cliente.RSoc("22222222"));
+            Assert.Equal("", Cliente.RSoc("44444444"));
             Assert.Single(Cliente.DevuelveCliente("", " WHERE MAEPDIV='K'").Rows);
         }
 

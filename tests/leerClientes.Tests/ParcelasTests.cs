@@ -61,9 +61,11 @@ namespace leerClientes.Tests
             Parcelas.Columns.Add("Nombre", typeof(string));
             Parcelas.Rows.Add(6222222);
             Parcelas.Rows.Add(9999999);
+            Parcelas.Rows.Add(DBNull.Value);
             Leido.LlenaNombre(ref Parcelas, "Dueño", "Nombre");
             Assert.Equal("Jorge Muñoz ", Parcelas.Rows[0]["Nombre"]);
             Assert.Equal(DBNull.Value, Parcelas.Rows[1]["Nombre"]);
+            Assert.Equal(DBNull.Value, Parcelas.Rows[2]["Nombre"]);
 
             Assert.True(Leido.Elimina());
             Assert.Single(Leido.RecuperaTabla().Rows);

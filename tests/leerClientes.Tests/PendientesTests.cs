@@ -35,6 +35,7 @@ namespace leerClientes.Tests
             var Detalle = new ClassPrendientes { Nuevo_ = true, GrabaEncab_ = false, PENID_ = 1, Pe_Rut = 11111111, Pe_Descripcion = "Llamó el cliente", Pe_FechaI = new DateTime(2026, 3, 5), PENHORA_ = new DateTime(2026, 3, 5, 11, 0, 0) };
             Assert.True(Detalle.Graba());
             Assert.Equal("Llamó el cliente", Assert.Single(Cobro.DeveulveDetalle().Rows.Cast<DataRow>())["PENDES"]);
+            Assert.True(new ClassPrendientes { Nuevo_ = true, GrabaEncab_ = false, PENID_ = 1, Pe_Rut = 11111111, Pe_Descripcion = "Pagará el lunes", Pe_FechaI = new DateTime(2026, 3, 6), PENHORA_ = new DateTime(2026, 3, 6, 10, 0, 0) }.Graba());
 
             Cobro.Pe_Todos = false;
             Cobro.Pe_Pendientes = true;
@@ -50,6 +51,11 @@ namespace leerClientes.Tests
             Assert.Equal(new[] { "Cobrar febrero", "Cobrar marzo" }, PorTipo.Tables["PorCobrar"].Rows.Cast<DataRow>().Select(r => r["PENDES"].ToString()));
             Assert.Single(PorTipo.Tables["Llamadas"].Rows);
             Assert.Empty(PorTipo.Tables["PorFacturar"].Rows);
+            Cobro.Pe_Todos = false;
+            Cobro.Pe_Pendientes = false;
+            Cobro.Pe_EnProceso = false;
+            Assert.Empty(Cobro.DevuelveDatos().Rows);
+            Assert.Empty(Cobro.DevuelveDataset().Tables["PorCobrar"].Rows);
 
             Assert.Equal("3", Cobro.RescataPrioridad());
             Assert.Equal(3, Cobro.RecuperaHistorial("11111111").Rows.Count);
@@ -60,7 +66,7 @@ namespace leerClientes.Tests
             Assert.Equal("", Cobro.TpDatoCompara("9"));
 
             Assert.True(Detalle.Elimina());
-            Assert.Empty(Cobro.DeveulveDetalle().Rows);
+            Assert.Equal("Pagará el lunes", Assert.Single(Cobro.DeveulveDetalle().Rows.Cast<DataRow>())["PENDES"]);
             Assert.True(Cobro.Elimina());
             Assert.Equal(2, Cobro.RecuperaHistorial("11111111").Rows.Count);
         }
