@@ -403,7 +403,8 @@ namespace leerClientes
         {
             int Renta = 0;
             string Tram = "S";
-            int[] ValoresTmp = new int[3];
+            // The bracket index starts outside 0 to 3, so a Renta that no bracket covers gives S.
+            int[] ValoresTmp = new int[] { 0, 0, -1 };
 
             // When Dbf is set, both values stay 0, so Renta is 0. Otherwise DrVar must have at
             // least one row and CfSueldo must parse.

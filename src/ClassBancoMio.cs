@@ -105,10 +105,10 @@ namespace leerClientes {
       private string DevuelveRegristro() {
          Subruti Sb = new  Subruti();
          StringBuilder Fuente = new StringBuilder() ;
-         // Quotes in CUENTA and NOMBRE are doubled for the SQL literal. NOMBRE is trimmed here,
-         // but it is not trimmed when saved.
+         // Quotes in CUENTA and NOMBRE are doubled for the SQL literal. NOMBRE is compared as it
+         // is saved.
          Fuente.Append( " WHERE CUENTA='" + CUENTA.Replace("'", "''") +"' AND CHEQUE=" + CHEQUE.ToString() + " AND FECHAE=#" + Sb.ConvfechaAno( FECHAE) + "#") ;
-         Fuente.Append( " AND NOMBRE='" + NOMBRE.Trim().Replace("'", "''") + "' AND DEPOSI=" + DEPOSI + " AND GIROS=" + GIROS   ) ;
+         Fuente.Append( " AND NOMBRE='" + NOMBRE.Replace("'", "''") + "' AND DEPOSI=" + DEPOSI + " AND GIROS=" + GIROS   ) ;
          return Fuente.ToString();
       }
       public bool Elimina() {
@@ -191,10 +191,7 @@ namespace leerClientes {
                   int.TryParse( Dt.Rows[0]["ANO"].ToString() , out ANO );
                   int.TryParse( Dt.Rows[0]["CHEQUE"].ToString() , out CHEQUE );
                   DateTime.TryParse( Dt.Rows[0]["FECHAE"].ToString() , out FECHAE  );
-                  // This overwrites the TryParse result just above. An unparsable FECHAE or FECHAV
-                  // throws here and is not defaulted.
-                  FECHAE = Convert.ToDateTime( Dt.Rows[0]["FECHAE"].ToString()) ;
-                  FECHAV = Convert.ToDateTime( Dt.Rows[0]["FECHAV"].ToString())  ;
+                  DateTime.TryParse( Dt.Rows[0]["FECHAV"].ToString() , out FECHAV  );
                   NOMBRE = Dt.Rows[0]["NOMBRE"].ToString()  ;
                   int.TryParse( Dt.Rows[0]["DEPOSI"].ToString() , out DEPOSI );
                   int.TryParse( Dt.Rows[0]["GIROS"].ToString() , out GIROS );
@@ -272,11 +269,11 @@ namespace leerClientes {
          return Tbl ;
       }
       public DataTable RecuperaTabla( string Desde, string hasta ) {
-         // If a date string does not parse, TryParse leaves DateTime.MinValue and not these
-         // defaults. An unreadable Desde therefore starts the range at year 1.
+         // A date string that does not parse keeps its default, 1900 or today.
          DateTime[] Fechas = new DateTime[] {new DateTime(1900,1,1), DateTime.Now} ;
-         DateTime.TryParse( Desde, out Fechas[0] );
-         DateTime.TryParse( hasta, out Fechas[1] );
+         DateTime Fecha ;
+         if ( DateTime.TryParse( Desde, out Fecha ) ) Fechas[0] = Fecha ;
+         if ( DateTime.TryParse( hasta, out Fecha ) ) Fechas[1] = Fecha ;
          Subruti Sb = new Subruti() ;
          ClassBaseDatos Lp= new ClassBaseDatos() ;
          StringBuilder Consulta= new StringBuilder( "Select * from " + Tabla ) ;

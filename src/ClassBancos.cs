@@ -3,7 +3,7 @@ namespace leerClientes {
    using System.Data;
    class ClassBancos {
       private int BcCodigo ;
-      private string BcNombre ;
+      private string BcNombre = "" ;
       private DataTable BcBancos ;
       private string InsUpd;
       private string Were;

@@ -261,8 +261,9 @@ namespace leerClientes
         public DataTable RecuperaTabla(string Desde, string hasta)
         {
             DateTime[] DesdeHasta = new DateTime[2] { new DateTime(1900, 1, 1), DateTime.Now };
-            DateTime.TryParse(Desde, out DesdeHasta[0]);
-            DateTime.TryParse(hasta, out DesdeHasta[1]);
+            DateTime Fecha;
+            if (DateTime.TryParse(Desde, out Fecha)) DesdeHasta[0] = Fecha;
+            if (DateTime.TryParse(hasta, out Fecha)) DesdeHasta[1] = Fecha;
             Subruti oSbrt = new Subruti();
             ClassBaseDatos oCon = new ClassBaseDatos();
             StringBuilder StrSql = new StringBuilder("Select * from " + Tabla);

@@ -153,12 +153,7 @@ namespace leerClientes
 
 
                 DateTime.TryParse(Dt1.Rows[0]["FECHAE"].ToString(), out FECHAE); 
-                // This conversion's result is discarded; it throws on text that is not a date,
-                // unlike the TryParse just above it.
-                Convert.ToDateTime(Dt1.Rows[0]["FECHAE"].ToString() );
-                // Convert throws if FECHAV is not a valid date, whereas the other fields fall back
-                // to zero through TryParse.
-                FECHAV = Convert.ToDateTime(Dt1.Rows[0]["FECHAV"].ToString());
+                DateTime.TryParse(Dt1.Rows[0]["FECHAV"].ToString(), out FECHAV);
                 NOMBRE = Dt1.Rows[0]["NOMBRE"].ToString();
                 int.TryParse(Dt1.Rows[0]["DEPOSI"].ToString(), out DEPOSI);
                 int.TryParse(Dt1.Rows[0]["GIROS"].ToString(), out GIROS);
@@ -256,12 +251,11 @@ REGCBT = 0;
 
         public DataTable RecuperaTabla(string Desde, string hasta)
         {
-            // These defaults apply only when a date string does not parse, but TryParse sets its
-            // target to DateTime.MinValue on failure, so an unparsable date becomes the minimum
-            // date rather than 1900 or today.
+            // These defaults apply when a date string does not parse: 1900 and today.
             DateTime[] Fch = { new DateTime(1900, 01, 01), DateTime.Now };
-            DateTime.TryParse(Desde, out Fch[0]); 
-            DateTime.TryParse(hasta, out Fch[1]); 
+            DateTime Fecha;
+            if (DateTime.TryParse(Desde, out Fecha)) Fch[0] = Fecha;
+            if (DateTime.TryParse(hasta, out Fecha)) Fch[1] = Fecha;
             Subruti sr = new Subruti();
             ClassBaseDatos bd = new ClassBaseDatos();
             StringBuilder Sb = new  StringBuilder( "Select * from " + Tabla);

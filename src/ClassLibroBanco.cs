@@ -322,15 +322,15 @@ namespace leerClientes
             SQL.Append(" and cbtCuenta=" + BcCtaContable);
             SQL.Append(" and cbtNumero=" + movimi);
             SQL.Append(" and cbtDebe=" + deposi + " and cbtHaber=" + giros);
-            // Document numbers of five or more characters are matched on the last five characters
-            // of cbtDocum.
+            // Document numbers of five or more characters are matched on their last five
+            // characters against those of cbtDocum.
             if (cheque.Length < 5)
             {
                 SQL.Append(" and cbtDocum=" + cheque);
             }
             else
             {
-                SQL.Append(" and right(cbtDocum,5)=" + cheque);
+                SQL.Append(" and right(cbtDocum,5)=" + cheque.Substring(cheque.Length - 5));
             }
             SQL.Append(" and cbtNombre LIKE '%" + Dr["NOMBRE"].ToString().Trim().Replace("'", "''") + "%'");
 

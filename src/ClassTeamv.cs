@@ -195,9 +195,9 @@ namespace leerClientes
             }
             else
             {
-                // DESDE goes between # marks as an Access date literal, written with
-                // DateTime.ToString in the current culture.
-                Were = " WHERE RUT=" + RUT + " AND  DESDE=#" + DESDE + "#";
+                // DESDE goes between # marks as an Access date literal, written year first by
+                // ConvfechaAno as every other date literal.
+                Were = " WHERE RUT=" + RUT + " AND  DESDE=#" + new Subruti().ConvfechaAno(DESDE) + "#";
             }
 
         }
@@ -223,11 +223,12 @@ namespace leerClientes
 
             string engineVersion = @"{}";
 
-            System.Net.WebClient client = new System.Net.WebClient();
-            engineVersion = client.DownloadString(output.ToString());
+            using (System.Net.WebClient client = new System.Net.WebClient())
+                engineVersion = client.DownloadString(output.ToString());
             if (engineVersion.IndexOf("valor") >= 0)
             {
-                decimaluf = Convert.ToDouble(engineVersion.Substring(engineVersion.IndexOf("valor") + 7, 8).Replace(".", ","));
+                // The service writes the value with a decimal point, whatever the machine's culture.
+                decimaluf = Convert.ToDouble(engineVersion.Substring(engineVersion.IndexOf("valor") + 7, 8), System.Globalization.CultureInfo.InvariantCulture);
             }
 
 

@@ -81,14 +81,23 @@ namespace leerClientes
 
         private void LlenaClase()
         {
-            // Convert throws on text that is not a date or a number, so nothing reaches Graba.
+            // Convert throws on text that is not a date or a number, so nothing reaches Graba;
+            // BtnGraba_Click tells the user.
             Cuf.UfFecha_ = Convert.ToDateTime(texFecha.Text);
             Cuf.UfValor_ = Convert.ToDouble(texValor.Text);
         }
 
         private void BtnGraba_Click(object sender, EventArgs e)
         {
-            LlenaClase();
+            try
+            {
+                LlenaClase();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("fecha o valor no válido");
+                return;
+            }
             if (Cuf.Graba())
             {
                 MessageBox.Show("grabación exitosa");
@@ -106,10 +115,11 @@ namespace leerClientes
 
             string[] NombreCampos = {"Ene", "Feb", "Mar", "Abr", "May", "Jun","Jul", "Ago", "Sep", "Oct", "Nov", "Dic" };
             Subruti Sub = new Subruti();
-            openFileDialog1.ShowDialog();
+            // A cancelled dialog loads nothing, whatever file was chosen before.
+            if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                return;
             System.IO.FileInfo fi = new System.IO.FileInfo(this.openFileDialog1.FileName);
-            // Only .xls or .XLS counts; the designer's default FileName has no extension, so
-            // cancelling the first dialog loads nothing.
+            // Only .xls or .XLS counts.
             if (fi.Extension == ".xls" || fi.Extension == ".XLS")
             {
                 DataTable Dts_ = new DataTable();

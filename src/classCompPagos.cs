@@ -162,10 +162,11 @@ namespace leerClientes {
             Subruti Sub = new Subruti();
             System.Data.DataTable DT = new System.Data.DataTable();
             ClassBaseDatos Cn = new ClassBaseDatos();
-            // Saving replaces the stored voucher: when lines already exist under this cbtNumero
-            // they are all deleted first, then every row held in Cbt is inserted again.
+            // Saving replaces the stored voucher: when lines already exist under its number, year,
+            // type, client and company they are all deleted first, then every row held in Cbt is
+            // inserted again.
             if (InsUpd == TipoGrabacion.UPDATE.ToString()) {
-                Elimina();
+                Cn.EliminaRegistro(Tabla, Were);
             }
             InsUpd = TipoGrabacion.INSERT.ToString();
             // Each row is written back by plain insert: a stored voucher was deleted just above,
@@ -180,11 +181,12 @@ namespace leerClientes {
         }
         private string ExisteRegistro() {
             ClassBaseDatos Cn = new ClassBaseDatos();
-            // The existence check is filtered by cbtNumero only, so the same number under another
-            // year, type or client counts as an existing voucher and is deleted on save.
-            if (Cn.ExisteRegistro("SELECT COUNT(*) FROM " + Tabla + were(false)) == true) {
+            // A voucher is its number within its year, type, client and company, so the same
+            // number under another of these is another voucher and is left alone on save.
+            string Clave = were(false) + " AND cbtAño=" + cbtAño + " AND cbtTipo=" + cbtTipo + " AND cbtCliente=" + cbtCliente + " AND cbtEmpresa=" + cbtEmpresa;
+            if (Cn.ExisteRegistro("SELECT COUNT(*) FROM " + Tabla + Clave) == true) {
                 InsUpd = TipoGrabacion.UPDATE.ToString();
-                were(false);
+                Were = Clave;
             }
             else {
                 InsUpd = TipoGrabacion.INSERT.ToString();

@@ -286,7 +286,8 @@ namespace System.Data.OleDb
         // A + that follows or precedes a text literal joins strings.
         private static string Codigo(string Parte, bool TrasLiteral, bool AntesLiteral)
         {
-            Parte = Fecha.Replace(Parte, m => "'" + FechaSql(DateTime.Parse(m.Groups[1].Value, CultureInfo.CurrentCulture)) + "'");
+            // Jet reads a #date# year first or month first, whatever the machine's culture.
+            Parte = Fecha.Replace(Parte, m => "'" + FechaSql(DateTime.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture)) + "'");
             if (TrasLiteral) Parte = Regex.Replace(Parte, @"^\s*\+", "||");
             if (AntesLiteral) Parte = Regex.Replace(Parte, @"\+\s*$", "||");
             // Jet takes a name such as @p0 as a parameter, bound by position like ?.

@@ -107,21 +107,21 @@ namespace leerClientes.Tests
             new ClassClientes();
             new ClassBaseDatos().Graba("INSERT INTO CLIENTES (MAEPRUT, MAEPRAS) VALUES (11111111, 'Juan')");
             Assert.True(Contrato(11111111, new DateTime(2025, 1, 1), "Juan").Graba());
-            Assert.True(Contrato(11111111, new DateTime(2026, 1, 1), "Juan").Graba());
+            Assert.True(Contrato(11111111, new DateTime(2026, 3, 2), "Juan").Graba());
             Assert.True(Contrato(22222222, new DateTime(2025, 6, 1), "Ana").Graba());
-            var Cambio = Contrato(11111111, new DateTime(2026, 1, 1), "Juan");
+            var Cambio = Contrato(11111111, new DateTime(2026, 3, 2), "Juan");
             Cambio.MONTO_ = 45000;
             Assert.True(Cambio.Graba());
 
-            var Leido = new ClassTeamv { RUT_ = 11111111, DESDE_ = new DateTime(2026, 1, 1) };
+            var Leido = new ClassTeamv { RUT_ = 11111111, DESDE_ = new DateTime(2026, 3, 2) };
             Assert.True(Leido.Recupera());
-            Assert.Equal(new object[] { 45000, 1.5, new DateTime(2027, 1, 1) }, new object[] { Leido.MONTO_, Leido.TARIFA_, Leido.HASTA_ });
+            Assert.Equal(new object[] { 45000, 1.5, new DateTime(2027, 3, 2) }, new object[] { Leido.MONTO_, Leido.TARIFA_, Leido.HASTA_ });
             Assert.Equal(2, Leido.UltimosCliente().Rows.Count);
-            Assert.Equal(new[] { new DateTime(2026, 1, 1), new DateTime(2025, 6, 1) }, Leido.UltimosTodos(2).Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["DESDE"])));
+            Assert.Equal(new[] { new DateTime(2026, 3, 2), new DateTime(2025, 6, 1) }, Leido.UltimosTodos(2).Rows.Cast<DataRow>().Select(r => Convert.ToDateTime(r["DESDE"])));
             Assert.Equal("Juan", Assert.Single(Leido.ClientesCbo().Rows.Cast<DataRow>())["MAEPRAS"]);
 
             Assert.Single(Mensajes.Durante(() => Leido.Elimina()));
-            Assert.False(new ClassTeamv { RUT_ = 11111111, DESDE_ = new DateTime(2026, 1, 1) }.Recupera());
+            Assert.False(new ClassTeamv { RUT_ = 11111111, DESDE_ = new DateTime(2026, 3, 2) }.Recupera());
         }
 
         [Fact]
@@ -136,6 +136,10 @@ namespace leerClientes.Tests
                 leerClientes.Properties.Settings.Default["ServicioUf"] = "http://127.0.0.1:" + Puerto + "/api/uf/";
                 var Teamv = new ClassTeamv();
                 Assert.Equal(23500.55, Teamv.UfValor(new DateTime(2014, 3, 7)));
+                var Cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
+                try { Assert.Equal(23500.55, Teamv.UfValor(new DateTime(2014, 3, 7))); }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = Cultura; }
                 Assert.Equal(0, Teamv.UfValor(new DateTime(2014, 3, 9)));
             }
             finally

@@ -55,6 +55,9 @@ namespace leerClientes.Tests
             Leido.cbtAño_ = 2026; Leido.Mes_ = 3; Leido.cbtCuenta_ = 420;
             Assert.Equal(100000L, Convert.ToInt64(Assert.Single(Leido.RecuperaGtos().Rows.Cast<DataRow>())["cbtHaber"]));
 
+            Comprobante(5, new DateTime(2025, 12, 1), "Diciembre", (410, 0, 0, 2000));
+            Assert.Equal(4, Leido.RecuperaTabla().Rows.Count);
+
             Leido.cbtNumero_ = 5;
             Assert.True(Leido.Elimina());
             Assert.Single(Leido.RecuperaTabla().Rows);
@@ -87,6 +90,11 @@ namespace leerClientes.Tests
             DataTable Enero = Libreta.RecuperaTabla("01-01-2026", "31-01-2026");
             Assert.Equal(2, Enero.Rows.Count);
             Assert.Equal(new object[] { "Aporte", DBNull.Value, DBNull.Value, "Retiro" }, new[] { Enero.Rows[0]["Ene"], Enero.Rows[0]["Feb"], Enero.Rows[1]["Ene"], Enero.Rows[1]["Feb"] });
+            Assert.Equal(3, Libreta.RecuperaTabla("01-01-2026", "").Rows.Count);
+            new ClassBaseDatos().Graba("UPDATE BANCO SET FECHAE=NULL, FECHAV=NULL WHERE REGCBT=3");
+            var SinFecha = new ClassLibretaBanco { REGCBT_ = 3 };
+            SinFecha.Recupera();
+            Assert.Equal(50000, SinFecha.DEPOSI_);
 
             Assert.True(Libreta.Elimina());
             Assert.Equal(2, Libreta.RecuperaTabla().Rows.Count);
@@ -114,6 +122,7 @@ namespace leerClientes.Tests
             Assert.Equal(new object[] { 50000L, 10L }, new object[] { Cartola.DEPOSI_, Cartola.MOVIMI_ });
             Assert.Equal(new[] { 140000, 120000, 70000, 100000 }, Cartola.RecuperaTabla().Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["SALDO"])));
             Assert.Equal(2, Cartola.RecuperaTabla("01-02-2026", "28-02-2026").Rows.Count);
+            Assert.Equal(2, Cartola.RecuperaTabla("01-02-2026", "").Rows.Count);
 
             DataTable Ing = Cartola.IngresiosYGastos(new[] { new DateTime(2026, 1, 1), new DateTime(2026, 12, 31) }).Tables["Ingresos"];
             DataRow Honorarios = Ing.Select("Codigo=10").Single();
@@ -129,7 +138,7 @@ namespace leerClientes.Tests
         public void ElBancoPropioReconoceUnMovimientoYaGrabadoPorSuContenido()
         {
             ClassBancoMio Mov(long Reg, int Cheque, int Giro) =>
-                new ClassBancoMio { REGCBT_ = Reg, CUENTA_ = "555", CHEQUE_ = Cheque, FECHAE_ = new DateTime(2026, 5, 2), FECHAV_ = new DateTime(2026, 5, 2), NOMBRE_ = "Proveedor", GIROS_ = Giro };
+                new ClassBancoMio { REGCBT_ = Reg, CUENTA_ = "555", CHEQUE_ = Cheque, FECHAE_ = new DateTime(2026, 5, 2), FECHAV_ = new DateTime(2026, 5, 2), NOMBRE_ = "Proveedor ", GIROS_ = Giro };
             Assert.True(Mov(10, 77, 15000).Graba());
             Assert.True(Mov(11, 78, 5000).Graba());
             var Repetido = Mov(99, 77, 15000);
@@ -138,10 +147,12 @@ namespace leerClientes.Tests
 
             DataTable Tabla = Repetido.RecuperaTabla();
             Assert.Equal(new[] { 10, 11 }, Tabla.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["REGCBT"])).OrderBy(r => r));
+            new ClassBaseDatos().Graba("UPDATE BANCOMIO SET FECHAV=NULL WHERE REGCBT=10");
             var Leido = new ClassBancoMio { REGCBT_ = 10 };
             Leido.Recupera();
             Assert.Equal(4, Leido.CARTOL_);
             Assert.Equal(2, Leido.RecuperaTabla("01-05-2026", "31-05-2026").Rows.Count);
+            Assert.Equal(2, Leido.RecuperaTabla("01-05-2026", "").Rows.Count);
             Assert.Empty(Leido.RecuperaTabla("01-06-2026", "30-06-2026").Rows);
             Assert.True(Leido.Elimina());
             Assert.Single(Leido.RecuperaTabla().Rows);
@@ -167,6 +178,8 @@ namespace leerClientes.Tests
             Assert.Equal("SANTANDER", LeidoBco.B_BcNombre);
             Assert.True(LeidoBco.Elimina());
             Assert.Single(LeidoBco.RecuperaTabla().Rows);
+            Assert.True(new ClassBancos { B_BcCodigo = 1 }.Elimina());
+            Assert.Empty(LeidoBco.RecuperaTabla().Rows);
 
             var Codigo = new ClassCodIngGto { IgCodigo_ = 20, IgNombre_ = "Arriendo", IgTipo_ = 2 };
             Assert.True(Codigo.Graba());

@@ -6,12 +6,12 @@ using System.Windows.Forms;
 namespace leerClientes.Tests
 {
     /// <summary>
-    /// Closes the dialogs the program shows while an action runs (a file dialog is cancelled), and
-    /// keeps the texts of its message boxes.
+    /// Closes the dialogs the program shows while an action runs (a file dialog is cancelled, or,
+    /// with Acepta, opens the file it names), and keeps the texts of its message boxes.
     /// </summary>
     public static class Mensajes
     {
-        public static List<string> Durante(Action Accion)
+        public static List<string> Durante(Action Accion, bool Acepta = false)
         {
             var Textos = new List<string>();
             using (var Reloj = new Timer { Interval = 50 })
@@ -23,7 +23,8 @@ namespace leerClientes.Tests
                         {
                             FieldInfo Texto = Ventana.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                             if (Texto != null) Textos.Add((string)Texto.GetValue(Ventana));
-                            Ventana.Close();
+                            if (Acepta && Ventana.AcceptButton != null) Ventana.AcceptButton.PerformClick();
+                            else Ventana.Close();
                         }
                 };
                 Reloj.Start();

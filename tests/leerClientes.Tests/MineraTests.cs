@@ -101,6 +101,9 @@ namespace leerClientes.Tests
                 Assert.True(LibroBanco.GrabaCartoladBF(Cartola.Rows[0]));
                 Assert.False(LibroBanco.GrabaCartoladBF(Cartola.Rows[1]));
                 Assert.Equal(1, new ClassBaseDatos().MaxContSum("Contar", "*", "Comprobantes", "WHERE cbtCartola=3 AND cbtNumero=2"));
+                Cartola.Rows.Add("4", "2", "0", "30000", "1000502", "Mov 2");
+                Assert.True(LibroBanco.GrabaCartoladBF(Cartola.Rows[2]));
+                Assert.Equal(1, new ClassBaseDatos().MaxContSum("Contar", "*", "Comprobantes", "WHERE cbtCartola=4 AND cbtNumero=2"));
 
                 Llama(Form, "BtnImprime_Click");
                 var Visor = Application.OpenForms.OfType<FormVerInformesCrystal>().Single();

@@ -55,6 +55,8 @@ namespace leerClientes.Tests
                 Privado.Campo<ComboBox>(Uf, "cboAños").SelectedValue = 2014;
                 Privado.Campo<OpenFileDialog>(Uf, "openFileDialog1").FileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos", "uf2014.xls");
                 Mensajes.Durante(() => Privado.Llama(Uf, "BtnCarga_Click"));
+                Assert.Equal(0, new ClassUf().Devuelve("01-01-2014"));
+                Mensajes.Durante(() => Privado.Llama(Uf, "BtnCarga_Click"), true);
             }
             var Cuf = new ClassUf();
             Assert.Equal(23320.5, Cuf.Devuelve("01-01-2014"));
@@ -78,6 +80,9 @@ namespace leerClientes.Tests
                 Assert.True(Ayuda.IsDisposed);
                 Assert.Equal(Dia, Convert.ToDateTime(Privado.Campo<TextBox>(Uf, "texFecha").Text));
                 Assert.Equal(23500.5, Convert.ToDouble(Privado.Campo<TextBox>(Uf, "texValor").Text));
+
+                Privado.Campo<TextBox>(Uf, "texValor").Text = "";
+                Assert.Equal(new[] { "fecha o valor no válido" }, Mensajes.Durante(() => Privado.Llama(Uf, "BtnGraba_Click")));
             }
         }
     }
