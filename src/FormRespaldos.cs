@@ -27,7 +27,10 @@ namespace leerClientes {
         }
 
         private void btBuscarArchivo_Click(object sender, System.EventArgs e) {
-            openFileDialog1.ShowDialog();
+            // A cancelled dialog leaves the chosen file as it was.
+            if (openFileDialog1.ShowDialog() != System.Windows.Forms.DialogResult.OK) {
+                return;
+            }
             texNombreArchivo.Text = openFileDialog1.FileName;
             System.IO.FileInfo f = new System.IO.FileInfo(texNombreArchivo.Text);
             // The output path is set only here, so it follows the checkbox state at the moment a
@@ -59,8 +62,15 @@ namespace leerClientes {
                 oProceso.StartInfo.Arguments = argumento.ToString();
                 oProceso.Start();
                 // Waiting for the archiver to exit ensures the archive exists before it is opened
-                // for upload below.
+                // for upload below; an archive that failed is not uploaded.
                 oProceso.WaitForExit();
+                bool Comprimido = oProceso.ExitCode == 0;
+                oProceso.Dispose();
+                if (!Comprimido) {
+                    System.Windows.Forms.MessageBox.Show("no pude comprimir " + texNombreArchivo.Text.Trim());
+                    Cursor = System.Windows.Forms.Cursors.Default;
+                    return;
+                }
 
             }
 
@@ -75,16 +85,15 @@ namespace leerClientes {
             argumento.Append(f.Name);
             System.Net.FtpWebRequest request = (System.Net.FtpWebRequest)System.Net.WebRequest.Create(argumento.ToString());
             request.Method = System.Net.WebRequestMethods.Ftp.UploadFile;
-            request.Credentials = new System.Net.NetworkCredential("respaldo@backup.example", "PASSWORD_PLACEHOLDER");
+            request.Credentials = new System.Net.NetworkCredential(Properties.Settings.Default.UsuarioRespaldos, Properties.Settings.Default.ClaveRespaldos);
             request.UsePassive = true;
             // Binary mode stops FTP from translating line endings, so archive bytes arrive
             // unchanged.
             request.UseBinary = true;
             request.KeepAlive = true;
 
-            // The upload reads the output path, which the browse handler sets to the source path
-            // itself when compression is off.
-            System.IO.FileStream sourceStream = System.IO.File.OpenRead(texArchivoSalida.Text.Trim());
+            // The upload reads the file whose name goes to the server: the archive or the source.
+            System.IO.FileStream sourceStream = System.IO.File.OpenRead(f.FullName);
             // The whole file is held in memory before the request stream is opened.
             byte[] fileContents = new byte[sourceStream.Length];
             sourceStream.Read(fileContents, 0, fileContents.Length);

@@ -53,6 +53,24 @@ namespace leerClientes.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("respaldo@backup.example")]
+        public string UsuarioRespaldos {
+            get {
+                return ((string)(this["UsuarioRespaldos"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string ClaveRespaldos {
+            get {
+                return ((string)(this["ClaveRespaldos"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://www.mindicador.cl/api/uf/")]
         public string ServicioUf {
             get {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
@@ -18,6 +19,7 @@ namespace leerClientes.Tests
         private readonly string Raiz = Path.Combine(Path.GetTempPath(), "respaldos-" + Guid.NewGuid().ToString("N"));
         private readonly string Origen;
         private readonly Process Servidor;
+        private List<string> Avisos;
 
         public RespaldosTests()
         {
@@ -27,8 +29,10 @@ namespace leerClientes.Tests
                 Directory.CreateDirectory(Path.Combine(Raiz, "ftp", Carpeta));
 
             int Puerto;
-            Servidor = Servicios.Inicia("-m pyftpdlib -i 127.0.0.1 -p {puerto} -w -d " + Path.Combine(Raiz, "ftp") + " -u respaldo@backup.example -P PASSWORD_PLACEHOLDER", out Puerto);
+            Servidor = Servicios.Inicia("-m pyftpdlib -i 127.0.0.1 -p {puerto} -w -d " + Path.Combine(Raiz, "ftp") + " -u prueba -P clave-de-prueba", out Puerto);
             leerClientes.Properties.Settings.Default["ServidorRespaldos"] = "ftp://127.0.0.1:" + Puerto + "/";
+            leerClientes.Properties.Settings.Default["UsuarioRespaldos"] = "prueba";
+            leerClientes.Properties.Settings.Default["ClaveRespaldos"] = "clave-de-prueba";
 
             Environment.SetEnvironmentVariable("PATH", Servicios.Stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
         }
@@ -40,7 +44,7 @@ namespace leerClientes.Tests
             Directory.Delete(Raiz, true);
         }
 
-        private string Respalda(bool Comprime, string Carpeta)
+        private string Respalda(bool Comprime, string Carpeta, bool ComprimeAlRespaldar)
         {
             string Archivo = Path.Combine(Origen, "informe.xlsx");
             File.WriteAllBytes(Archivo, new byte[] { 0, 1, 2, 13, 10, 255, 80, 75 });
@@ -50,8 +54,9 @@ namespace leerClientes.Tests
                 Campo<CheckBox>(Form, "chkComprime").Checked = Comprime;
                 Campo<ComboBox>(Form, "cboCarpeta").Text = Carpeta;
                 Campo<OpenFileDialog>(Form, "openFileDialog1").FileName = Archivo;
-                Mensajes.Durante(() => Llama(Form, "btBuscarArchivo_Click"));
-                Llama(Form, "btnRespaldar_Click");
+                Mensajes.Durante(() => Llama(Form, "btBuscarArchivo_Click"), true);
+                Campo<CheckBox>(Form, "chkComprime").Checked = ComprimeAlRespaldar;
+                Avisos = Mensajes.Durante(() => Llama(Form, "btnRespaldar_Click"));
                 return Campo<TextBox>(Form, "texArchivoSalida").Text;
             }
         }
@@ -59,7 +64,7 @@ namespace leerClientes.Tests
         [Fact]
         public void SinComprimirSubeElArchivoTalCual()
         {
-            string Salida = Respalda(false, "varios");
+            string Salida = Respalda(false, "varios", false);
 
             Assert.Equal(Path.Combine(Origen, "informe.xlsx"), Salida);
             Assert.Equal(File.ReadAllBytes(Salida), File.ReadAllBytes(Path.Combine(Raiz, "ftp", "varios", "informe.xlsx")));
@@ -68,7 +73,7 @@ namespace leerClientes.Tests
         [Fact]
         public void ComprimidoSubeElRarConElArchivoDentro()
         {
-            string Salida = Respalda(true, "clientes/cliente_a");
+            string Salida = Respalda(true, "clientes/cliente_a", true);
 
             Assert.Equal(Origen + "\\informe.rar", Salida);
             string Subido = Path.Combine(Raiz, "ftp", "clientes", "cliente_a", "informe.rar");
@@ -79,6 +84,17 @@ namespace leerClientes.Tests
                 Rar.GetEntry("informe.xlsx").Open().CopyTo(Dentro);
                 Assert.Equal(File.ReadAllBytes(Path.Combine(Origen, "informe.xlsx")), Dentro.ToArray());
             }
+        }
+
+        [Fact]
+        public void CambiarLaCompresionTrasElegirSubeElArchivoQueNombraONada()
+        {
+            Respalda(true, "varios", false);
+            Assert.Equal(File.ReadAllBytes(Path.Combine(Origen, "informe.xlsx")), File.ReadAllBytes(Path.Combine(Raiz, "ftp", "varios", "informe.xlsx")));
+
+            Respalda(false, "notebook", true);
+            Assert.Equal(new[] { "no pude comprimir " + Path.Combine(Origen, "informe.xlsx") }, Avisos);
+            Assert.Empty(Directory.GetFiles(Path.Combine(Raiz, "ftp", "notebook")));
         }
     }
 }
