@@ -188,8 +188,7 @@ namespace leerClientes
                 int.TryParse(Dt.Rows[0]["ANO"].ToString(), out ANO);
                 long.TryParse(Dt.Rows[0]["CHEQUE"].ToString(), out CHEQUE);
                 DateTime.TryParse(Dt.Rows[0]["FECHAE"].ToString(), out FECHAE);
-                Convert.ToDateTime(Dt.Rows[0]["FECHAE"].ToString());
-                FECHAV = Convert.ToDateTime(Dt.Rows[0]["FECHAV"].ToString());
+                DateTime.TryParse(Dt.Rows[0]["FECHAV"].ToString(), out FECHAV);
                 NOMBRE = Dt.Rows[0]["NOMBRE"].ToString().Trim();
                 long.TryParse(Dt.Rows[0]["DEPOSI"].ToString(), out DEPOSI);
                 long.TryParse(Dt.Rows[0]["GIROS"].ToString(), out GIROS);

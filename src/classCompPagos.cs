@@ -312,9 +312,7 @@ namespace leerClientes {
                     LlenaClase(true);
                     cbtNombre = Cbt.Rows[0]["cbtNombre"].ToString().Trim();
                     cbtGlosaGral = Cbt.Rows[0]["cbtGlosaGral"].ToString().Trim();
-                    // Convert throws here if the stored issue date does not parse, unlike the
-                    // TryParse calls used for the other fields.
-                    cbtFechaEmi = Convert.ToDateTime(Cbt.Rows[0]["cbtFechaEmi"].ToString().Trim());
+                    DateTime.TryParse(Cbt.Rows[0]["cbtFechaEmi"].ToString().Trim(), out cbtFechaEmi);
                 }
                 else {
                     Subruti Proc = new Subruti();

@@ -48,6 +48,11 @@ namespace leerClientes.Tests
             Assert.Equal(new[] { 1, 2 }, Leido.Cbt_.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["cbtLinea"])));
             Assert.Equal(new object[] { "Pagos", "Marzo", new DateTime(2026, 3, 4) }, new object[] { Leido.cbtNombre_, Leido.cbtGlosaGral_, Leido.cbtFechaEmi_ });
             Assert.Equal(3, Leido.RecuperaTabla().Rows.Count);
+            new ClassBaseDatos().Graba("UPDATE Comprobantes1 SET cbtFechaEmi=NULL WHERE cbtNumero=6");
+            Banco.Rows.Add("6", "01-04-2026");
+            var SinFecha = new classCompPagos();
+            SinFecha.MuestraDetalle(Banco.Rows[1]);
+            Assert.Equal("Abril", SinFecha.cbtGlosaGral_);
 
             DataTable Gastos = Leido.RecuperaGtos("3", "2026");
             Assert.Equal(new object[] { "Arriendo", 75.0 }, new[] { Gastos.Select("cbtCuenta=410")[0]["Desc"], Gastos.Select("cbtCuenta=410")[0]["Porc"] });
@@ -132,6 +137,10 @@ namespace leerClientes.Tests
 
             Assert.True(Cartola.Elimina());
             Assert.Equal(3, Cartola.RecuperaTabla().Rows.Count);
+            new ClassBaseDatos().Graba("UPDATE CartolaBanco SET FECHAE=NULL, FECHAV=NULL WHERE REGCBT=4");
+            var SinFecha = new ClassCartolaBancaria { REGCBT_ = 4 };
+            SinFecha.Recupera();
+            Assert.Equal(20000L, SinFecha.DEPOSI_);
         }
 
         [Fact]
