@@ -223,7 +223,7 @@ namespace leerClientes
             {
                 // Day names come from es-CL. The column order follows DtSemIni, which keeps index
                 // 1 as Monday.
-                Tabla_Rec.Columns.Add(myCI.DateTimeFormat.GetDayName(DtSemIni.AddDays(i).DayOfWeek).ToString(),
+                Tabla_Rec.Columns.Add(myCI.DateTimeFormat.GetDayName(DtSemIni.AddDays(i).DayOfWeek),
                                                                                                     typeof(string));
             }
             StringBuilder Cadena = new StringBuilder("SELECT * FROM AGENDA");
@@ -316,7 +316,7 @@ namespace leerClientes
                     // The client name is cut to 6 characters to keep the cell short. Shorter names
                     // are used whole.
                     Cadena1 = new StringBuilder(RSocCli.Length > 6 ? RSocCli.Substring(0, 6) : RSocCli);
-                    Cadena1.Append(": " + Tabla_Ing.Rows[i]["AGOBSER"].ToString().ToString());
+                    Cadena1.Append(": " + Tabla_Ing.Rows[i]["AGOBSER"].ToString());
                     // Two appointments at the same time on the same day share a cell. The later
                     // one in AGFECHA order overwrites the earlier.
                     Filas[0][dowAjustado] = Cadena1.ToString();

@@ -292,14 +292,14 @@ namespace leerClientes
             Dictionary<int, int> Dic = new Dictionary<int, int>();
 
             //CODIGOS PREVIRED AFP
-            Dic.Add((int)0, 100);
-            Dic.Add((int)3, 13);
-            Dic.Add((int)5, 14);
-            Dic.Add((int)8, 6);
-            Dic.Add((int)29, 11);
-            Dic.Add((int)33, 31);
-            Dic.Add((int)34, 103);
-            Dic.Add((int)35, 19);
+            Dic.Add(0, 100);
+            Dic.Add(3, 13);
+            Dic.Add(5, 14);
+            Dic.Add(8, 6);
+            Dic.Add(29, 11);
+            Dic.Add(33, 31);
+            Dic.Add(34, 103);
+            Dic.Add(35, 19);
 
             return Dic;
         }
@@ -309,18 +309,18 @@ namespace leerClientes
             Dictionary<int, int> Dic = new Dictionary<int, int>();
 
             //CODIGOS PREVIRED ISAPRE
-            Dic.Add((int)1, 3);
-            Dic.Add((int)2, 9);
-            Dic.Add((int)3, 12);
-            Dic.Add((int)4, 4);
-            Dic.Add((int)5, 1);
+            Dic.Add(1, 3);
+            Dic.Add(2, 9);
+            Dic.Add(3, 12);
+            Dic.Add(4, 4);
+            Dic.Add(5, 1);
             // Keys 5 and 6 share the same value.
-            Dic.Add((int)6, 1);
-            Dic.Add((int)7, 102);
-            Dic.Add((int)10, 43);
-            Dic.Add((int)11, 37);
-            Dic.Add((int)12, 40);
-            Dic.Add((int)25, 38);
+            Dic.Add(6, 1);
+            Dic.Add(7, 102);
+            Dic.Add(10, 43);
+            Dic.Add(11, 37);
+            Dic.Add(12, 40);
+            Dic.Add(25, 38);
 
             return Dic;
         }

@@ -532,7 +532,7 @@ namespace leerClientes
                             case "f":
                                 if (ClassParametros.BaseDatosDefecto == TipoBd.Access.ToString())
                                 {
-                                    Valores.Append("#" + ConvfechaAno((Convert.ToDateTime(Datos[Recorre, 1]))) + "#");
+                                    Valores.Append("#" + ConvfechaAno(Convert.ToDateTime(Datos[Recorre, 1])) + "#");
                                 }
                                 else
                                 {
@@ -637,7 +637,7 @@ namespace leerClientes
                             case "Fecha":
                                 if (ClassParametros.BaseDatosDefecto == TipoBd.Access.ToString())
                                 {
-                                    Valores.Append("#"+ConvfechaAno((Convert.ToDateTime(Datos[Recorre, 1])))+"#");
+                                    Valores.Append("#"+ConvfechaAno(Convert.ToDateTime(Datos[Recorre, 1]))+"#");
                                 }
                                 else
                                 {
@@ -722,8 +722,8 @@ namespace leerClientes
             //Metodo apra convertir la Fecha para actualizar
             String Dia, Ano, Mes, HoraGraba;
 
-            Dia = Fecha.Day.ToString().PadLeft(2, Convert.ToChar("0"));
-            Mes = Fecha.Month.ToString().PadLeft(2, Convert.ToChar("0"));
+            Dia = Fecha.Day.ToString().PadLeft(2, '0');
+            Mes = Fecha.Month.ToString().PadLeft(2, '0');
             Ano = Fecha.Year.ToString();
             HoraGraba = Fecha.ToLongTimeString();
             return Ano + "-" + Mes + "-" + Dia + " " + HoraGraba; 

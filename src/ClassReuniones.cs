@@ -140,7 +140,7 @@ namespace leerClientes
                 {
                     {"ReuRut", ReuRut.ToString(),S.CampoTipo(ReuRut.GetType().ToString())},
                     {"ReuIde", ReuIde.ToString(),S.CampoTipo(ReuIde.GetType().ToString())},
-                    {"ReuTema", ReuTema.ToString().ToString(),S.CampoTipo(ReuTema.GetType().ToString())},
+                    {"ReuTema", ReuTema.ToString(),S.CampoTipo(ReuTema.GetType().ToString())},
                     {"ReuFecha", ReuFecha.ToString(),S.CampoTipo(ReuFecha.GetType().ToString())},
                     {"ReuEstado", ReuEstado.ToString(),S.CampoTipo(ReuEstado.GetType().ToString())}
                };
@@ -153,8 +153,8 @@ namespace leerClientes
                     {"ReuRut", ReuRut.ToString(),S.CampoTipo(ReuRut.GetType().ToString())},
                     {"ReuIde", ReuIde.ToString(),S.CampoTipo(ReuIde.GetType().ToString())},
                     {"ReuTtem",ReuTtem.ToString(),S.CampoTipo(ReuTtem.GetType().ToString())},
-                    {"ReuDetalle", ReuDetalle.ToString().ToString(),S.CampoTipo(ReuDetalle.GetType().ToString())},
-                    {"ReuTitulo", ReuTitulo.ToString().ToString(),S.CampoTipo(ReuTitulo.GetType().ToString())},
+                    {"ReuDetalle", ReuDetalle.ToString(),S.CampoTipo(ReuDetalle.GetType().ToString())},
+                    {"ReuTitulo", ReuTitulo.ToString(),S.CampoTipo(ReuTitulo.GetType().ToString())},
                     {"ReuHora", ReuHora.ToString(),S.CampoTipo(ReuHora.GetType().ToString())}
                };
                 ISql = _Sql;

@@ -247,29 +247,29 @@ namespace leerClientes {
             string[,] Retorno = new string[1, 0];
             Subruti Subs = new Subruti();
             LlenaClase(i);
-            string[,] Campos ={ {"cbtCliente", cbtCliente.ToString(), Subs.CampoTipo((cbtCliente).GetType().ToString()) },
-            { "cbtEmpresa", cbtEmpresa.ToString(), Subs.CampoTipo((cbtEmpresa).GetType().ToString()) },
-            { "cbtAño", cbtAño.ToString(), Subs.CampoTipo((cbtAño).GetType().ToString()) },
-            { "cbtTipo", cbtTipo.ToString(), Subs.CampoTipo((cbtTipo).GetType().ToString())},
-            { "cbtNumero", cbtNumero.ToString(), Subs.CampoTipo((cbtNumero).GetType().ToString())},
-            { "cbtCuenta", cbtCuenta.ToString(), Subs.CampoTipo((cbtCuenta).GetType().ToString())},
-            { "cbtCcosto", cbtCcosto.ToString(), Subs.CampoTipo((cbtCcosto).GetType().ToString())},
+            string[,] Campos ={ {"cbtCliente", cbtCliente.ToString(), Subs.CampoTipo(cbtCliente.GetType().ToString()) },
+            { "cbtEmpresa", cbtEmpresa.ToString(), Subs.CampoTipo(cbtEmpresa.GetType().ToString()) },
+            { "cbtAño", cbtAño.ToString(), Subs.CampoTipo(cbtAño.GetType().ToString()) },
+            { "cbtTipo", cbtTipo.ToString(), Subs.CampoTipo(cbtTipo.GetType().ToString())},
+            { "cbtNumero", cbtNumero.ToString(), Subs.CampoTipo(cbtNumero.GetType().ToString())},
+            { "cbtCuenta", cbtCuenta.ToString(), Subs.CampoTipo(cbtCuenta.GetType().ToString())},
+            { "cbtCcosto", cbtCcosto.ToString(), Subs.CampoTipo(cbtCcosto.GetType().ToString())},
             { "cbtFechaEmi", cbtFechaEmi.ToString(), Subs.CampoTipo(cbtFechaEmi.GetType().ToString())},
             { "cbtFechaVen", cbtFechaVen.ToString(), Subs.CampoTipo(cbtFechaVen.GetType().ToString())},
-            { "cbtDebe", cbtDebe.ToString(), Subs.CampoTipo((cbtDebe).GetType().ToString())},
-            { "cbtHaber", cbtHaber.ToString(), Subs.CampoTipo((cbtHaber).GetType().ToString())},
-            { "cbtMoneda", cbtMoneda.ToString(), Subs.CampoTipo((cbtMoneda).GetType().ToString())},
-            { "cbtDebeUf", cbtDebeUf.ToString(), Subs.CampoTipo((cbtDebeUf).GetType().ToString() )},
-            { "cbtHaberUf", cbtHaberUf.ToString(), Subs.CampoTipo((cbtHaberUf).GetType().ToString())},
-            { "cbtValorUf", cbtValorUf.ToString(), Subs.CampoTipo((cbtValorUf).GetType().ToString())},
+            { "cbtDebe", cbtDebe.ToString(), Subs.CampoTipo(cbtDebe.GetType().ToString())},
+            { "cbtHaber", cbtHaber.ToString(), Subs.CampoTipo(cbtHaber.GetType().ToString())},
+            { "cbtMoneda", cbtMoneda.ToString(), Subs.CampoTipo(cbtMoneda.GetType().ToString())},
+            { "cbtDebeUf", cbtDebeUf.ToString(), Subs.CampoTipo(cbtDebeUf.GetType().ToString() )},
+            { "cbtHaberUf", cbtHaberUf.ToString(), Subs.CampoTipo(cbtHaberUf.GetType().ToString())},
+            { "cbtValorUf", cbtValorUf.ToString(), Subs.CampoTipo(cbtValorUf.GetType().ToString())},
             { "cbtGlosa", cbtGlosa.ToString(), Subs.CampoTipo(cbtGlosa.GetType().ToString() )},
             { "cbtGlosaGral", cbtGlosaGral.ToString(), Subs.CampoTipo(cbtGlosaGral.GetType().ToString())},
             { "cbtNombre", cbtNombre.ToString(), Subs.CampoTipo(cbtNombre.GetType().ToString())},
-            { "cbtRut", cbtRut.ToString(), Subs.CampoTipo((cbtRut).GetType().ToString())},
-            { "cbtDocum", cbtDocum.ToString(), Subs.CampoTipo((cbtDocum).GetType().ToString())},
-            { "cbtDocuTipo", cbtDocuTipo.ToString(), Subs.CampoTipo((cbtDocuTipo).GetType().ToString())},
-            { "cbtLinea", cbtLinea.ToString(), Subs.CampoTipo((cbtLinea).GetType().ToString())},
-            { "cbtCartola", cbtCartola.ToString(), Subs.CampoTipo((cbtCartola).GetType().ToString())}};
+            { "cbtRut", cbtRut.ToString(), Subs.CampoTipo(cbtRut.GetType().ToString())},
+            { "cbtDocum", cbtDocum.ToString(), Subs.CampoTipo(cbtDocum.GetType().ToString())},
+            { "cbtDocuTipo", cbtDocuTipo.ToString(), Subs.CampoTipo(cbtDocuTipo.GetType().ToString())},
+            { "cbtLinea", cbtLinea.ToString(), Subs.CampoTipo(cbtLinea.GetType().ToString())},
+            { "cbtCartola", cbtCartola.ToString(), Subs.CampoTipo(cbtCartola.GetType().ToString())}};
             Retorno = Campos;
             return Retorno;
         }
