@@ -73,7 +73,6 @@ namespace leerClientes
         //-----------------------------------------------------------------------
         string DevuelveWere()
         {
-            Subruti subs = new Subruti();
             StringBuilder Cadena = new StringBuilder();
             Cadena.Append(" WHERE  Codigo='"+Codigo.ToString().Replace("'", "''")+"'");
             return Cadena.ToString();

@@ -90,7 +90,6 @@ namespace leerClientes
         //-----------------------------------------------------------------------
         string DevuelveWere()
         {
-            Subruti subs = new Subruti();
             StringBuilder Cadena = new StringBuilder();
             // Doubling single quotes keeps a quote inside Codigo from ending the SQL string
             // literal early.

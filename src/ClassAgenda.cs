@@ -104,8 +104,7 @@ namespace leerClientes
                 Were = DevuelveWere();
             }
             
-            string XXX= subs.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false);
-            bool Retorno = Datos.Graba(XXX);
+            bool Retorno = Datos.Graba(subs.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
 
             return Retorno;
         }
@@ -145,7 +144,6 @@ namespace leerClientes
         //-------------------------------------------------------------------------------
         string DevuelveWere()
         {
-            Subruti subs = new Subruti();
             StringBuilder Cadena = new StringBuilder();
             Cadena.Append(" WHERE  AGID=" + AGID.ToString());
             return Cadena.ToString();

@@ -95,16 +95,14 @@ namespace leerClientes
 		/// </summary>
 		private string[,] ISqlStr(string Cual)	
 		{
-			string[,] Isql=new string[1,0];
 			Subruti c = new Subruti();
-			string[,] x =new string[4,3]	{
+			string[,] Isql =new string[4,3]	{
 												{"Codigo",Codigo.ToString(),c.CampoTipo(Codigo.GetType().ToString())},
 												{"Codigo1",Codigo1.ToString(),c.CampoTipo(Codigo1.GetType().ToString())},
 												{"Nombre",Nombre.ToString(),c.CampoTipo(Nombre.GetType().ToString())},
 												{"Descripcion",Descripcion.ToString(),c.CampoTipo(Descripcion.GetType().ToString())}
 						
 											};
-			Isql=x;
 			return Isql;
 		}	
 		public bool Graba()
@@ -136,7 +134,6 @@ namespace leerClientes
 		}
 		public DataTable CboIndiceAyuda ()
 		{
-			ClassBaseDatos c = new ClassBaseDatos();	
 			DataTable Ds = new DataTable();					
 			Ds.Columns.Add("COD",typeof(String));
 			Ds.Columns.Add("DES",typeof(String));
@@ -157,7 +154,6 @@ namespace leerClientes
 		/// </summary>
 		public string DevuelveAyuda (string CodigoAyuda)
 		{
-			StringBuilder sb = new StringBuilder();
 			string Cadena="";
 			switch (CodigoAyuda)
 			{

@@ -92,13 +92,11 @@ namespace leerClientes {
          Nt.ValidaBd( Tabla) ;
       }
       private string DevuelveWere() {
-         Subruti Sb = new  Subruti();
          // REGCBT is the row key, so Recupera and Elimina act on a single entry.
          StringBuilder Fuente = new StringBuilder( " WHERE REGCBT=" + REGCBT.ToString());
          return Fuente.ToString();
       }
      private string DevuelveWereTbl() {
-         Subruti Sb = new  Subruti();
          StringBuilder Fuente = new StringBuilder(" WHERE CUENTA='" + CUENTA.ToString().Replace("'", "''") +"'") ;
          return Fuente.ToString();
       }
@@ -160,10 +158,9 @@ namespace leerClientes {
       }
       private string[,] ISqlStr() {
          Subruti Sb = new Subruti() ;
-         string [,] ISq ;
          // The order and names must match the table columns that SqlGraba builds the statement
          // from. REGCBT is always sent, including on INSERT.
-         string [,] ISq0= new string[15, 3] { { "RUT", RUT.ToString(), Sb.CampoTipo(RUT.GetType().ToString()) }, 
+         string [,] ISq= new string[15, 3] { { "RUT", RUT.ToString(), Sb.CampoTipo(RUT.GetType().ToString()) }, 
             { "MES", MES.ToString(), Sb.CampoTipo(MES.GetType().ToString()) }, 
             { "ANO", ANO.ToString(), Sb.CampoTipo(ANO.GetType().ToString()) }, 
             { "CHEQUE", CHEQUE.ToString(), Sb.CampoTipo(CHEQUE.GetType().ToString()) }, 
@@ -178,7 +175,6 @@ namespace leerClientes {
             { "MOVIMI", MOVIMI.ToString(), Sb.CampoTipo(MOVIMI.GetType().ToString()) }, 
             { "BORR", BORR.ToString(), Sb.CampoTipo(BORR.GetType().ToString()) }, 
             { "REGCBT", REGCBT.ToString(), Sb.CampoTipo(REGCBT.GetType().ToString()) } } ;
-         ISq = ISq0 ;
          return ISq ;
       }
       private void Llenaclase() {

@@ -96,11 +96,9 @@ namespace leerClientes {
          return InsUpd ;
       }
       private string[,] ISqlStr(string Cual) {
-         string [,] ISq = new string[1, 0] ;
          Subruti Sb= new Subruti() ;
-         string [,] ISq0 = new string[2, 3] { { "BcCodigo", BcCodigo.ToString() , Sb.CampoTipo(BcCodigo.GetType().ToString())}, 
+         string [,] ISq = new string[2, 3] { { "BcCodigo", BcCodigo.ToString() , Sb.CampoTipo(BcCodigo.GetType().ToString())}, 
             { "BcNombre", BcNombre.ToString(), Sb.CampoTipo(BcNombre.GetType().ToString())} } ;
-         ISq = ISq0 ;
          return ISq ;
       }
       public DataTable RecuperaTabla() {

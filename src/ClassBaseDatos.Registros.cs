@@ -464,7 +464,6 @@ namespace leerClientes
 
             var Cmp = Campos(Tabla, false);
 
-            var clC = new ClassCamposDeTablas();
 
             var Columnas = Dt.Columns;
             var Formato = new string[Columnas.Count, 3];

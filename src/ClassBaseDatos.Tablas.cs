@@ -612,7 +612,6 @@ namespace leerClientes
             string Sql = "";
             StringBuilder Campos = new StringBuilder();
             StringBuilder Valores = new StringBuilder();
-            TextInfo myTI = new CultureInfo("es-CL",false).TextInfo;
 
             switch (Tipo)
             {

@@ -12,7 +12,6 @@ namespace leerClientes
     {
         public long MaxContSum(string Cual, string Campo, string Tabla, string were)
         {
-            bool bOk = true; long lrt = 0;
             string sDato = "";
             System.Text.StringBuilder strSql = new System.Text.StringBuilder("select ");
             switch (Cual)
@@ -42,22 +41,20 @@ namespace leerClientes
             OleDbConnection sqlCon = new OleDbConnection(ClassParametros.ConexionDefecto);
             OleDbCommand sqlCmd = new OleDbCommand(strSql.ToString(), sqlCon);
             sqlCon.Open();
-            OleDbTransaction olet1=sqlCon.BeginTransaction();
-            sqlCmd.Transaction = olet1;
+            OleDbTransaction Tran=sqlCon.BeginTransaction();
+            sqlCmd.Transaction = Tran;
             try
             {
                 sDato = sqlCmd.ExecuteScalar().ToString();
             }
             catch (Exception ex)
             {
-                bOk = false;
                 ClassParametros.Mensaje = ex.Message;
             }
             sqlCon.Close();
             double dDato;
             double.TryParse(sDato, out dDato);
-            lrt = (long)Math.Round(dDato);
-            return lrt;
+            return (long)Math.Round(dDato);
         }
 
         public Dictionary<string, string> CamposEquiv(bool Dbf, string Tabla)
@@ -202,7 +199,6 @@ namespace leerClientes
         {
             if (Todos)
             {
-                Fila = 0;
                 for (int j = 0; j < Tabla.Rows.Count; j++)
                 {
                     for (int i = 0; i < Campos.Length; i++)
@@ -225,8 +221,6 @@ namespace leerClientes
 
         public void GeneraClase(string Tabla)
         {
-            string[] names = Enum.GetNames(typeof(Tablas));
-            ClassBaseDatos fn = new ClassBaseDatos();
             string[,] aTab = Campos(Tabla, false);
             FileStream fs = new FileStream(ClassParametros.CarpetaParametros+"\\clase.cla", FileMode.Create, FileAccess.Write);
             StreamWriter m_streamWriter = new StreamWriter(fs);
@@ -411,7 +405,6 @@ namespace leerClientes
         public void ValidaBd(string Tabla)
         {
             System.Data.OleDb.OleDbConnection cn = new System.Data.OleDb.OleDbConnection(leerClientes.ClassParametros.ConexionDefecto);
-            System.Data.OleDb.OleDbCommand cm = new System.Data.OleDb.OleDbCommand("", cn);
             cn.Open();
             System.Data.DataTable tblTables = cn.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables, new object[] { null, null, null, "TABLE" });
             cn.Close();
@@ -419,11 +412,9 @@ namespace leerClientes
             bool bl = true; 
 
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
-            bl = true;
             System.Data.DataRow[] vDr;
 
             vDr = tblTables.Select("TABLE_NAME='" + Tabla + "'");
-            strSql = new System.Text.StringBuilder();
             if (vDr.Length == 0)
             {
                 strSql.Append(DevuelveStringTabla(Tabla, false,false));
@@ -474,12 +465,10 @@ namespace leerClientes
         public void LlenaCeroNuloTodo(ref System.Data.DataTable Dt)
         {
             DataColumnCollection dcc = Dt.Columns;
-            string s = "";
             for (int j = 0; j < Dt.Rows.Count; j++)
             {
                 for (int i = 0; i < dcc.Count; i++)
                 {
-                    s = dcc[i].DataType.ToString();
                     switch (dcc[i].DataType.ToString())
                     {
                         case "System.Decimal":

@@ -112,7 +112,6 @@ namespace leerClientes
         }
         private string DevuelveWere()
         {
-            Subruti oSbrt = new Subruti();
             StringBuilder Were = new StringBuilder();
             Were.Append(" WHERE  REGCBT=" + REGCBT.ToString());
             return Were.ToString();

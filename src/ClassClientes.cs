@@ -135,7 +135,6 @@ namespace leerClientes
         }
         public DataTable DevuelveCliente(bool ParaAyuda, string Filtro, bool PorRut)
         {
-            Subruti oSbrt = new Subruti();
             bool ConFiltro = false;
             StringBuilder StrSql = new StringBuilder("SELECT ");
             StrSql.Append("MAEPRUT,MAEPDIV,MAEPRAS,MAEPAPE,MAEPAPM");

@@ -38,7 +38,6 @@ namespace leerClientes
         }
         private string DevuelveWere()
         {
-            Subruti oSbrt = new Subruti();
             StringBuilder Were = new StringBuilder();
             Were.Append(" WHERE  IgCodigo=" + IgCodigo.ToString());
             return Were.ToString();

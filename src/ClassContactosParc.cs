@@ -142,7 +142,6 @@ namespace leerClientes
         /// </summary>
         private String[,] ISqlStr()
         {
-            string[,] SqlStr = new string[,] { { "" } };
 
             Subruti ValCampo = new Subruti();
             string[,] ContactoP =
@@ -160,9 +159,8 @@ namespace leerClientes
             {"ConParentezco",ConParentezco.ToString(),ValCampo.CampoTipo(ConParentezco.GetType().ToString())}
             };
     
-            SqlStr = ContactoP;
 
-            return SqlStr;
+            return ContactoP;
         }
 
         public bool Elimina()
@@ -189,7 +187,6 @@ namespace leerClientes
         /// </summary>
         string DevuelveWere()
         {
-            Subruti Sub = new Subruti();
             StringBuilder WercodArr = new StringBuilder();
             WercodArr.Append(" WHERE  ConCod='" + ConCod.ToString().Replace("'", "''") + "'");
             return WercodArr.ToString();
@@ -223,7 +220,7 @@ namespace leerClientes
             Subruti SqlStr = new Subruti();
             ClassBaseDatos SqlGraba = new ClassBaseDatos();
             // Must run before SqlGraba, since it sets InsUpd and Were.
-            string OperGrabar = ExisteRegistro();
+            ExisteRegistro();
             bool GrabaBd = SqlGraba.Graba(SqlStr.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
             return GrabaBd;
         }

@@ -537,7 +537,6 @@ namespace leerClientes
         /// </summary>
         string DevuelveWere()
         {
-            Subruti Sub = new Subruti();
             StringBuilder WercodArr = new StringBuilder();
             WercodArr.Append(" WHERE  FacCliente=" + FacCliente.ToString());
             return WercodArr.ToString();
@@ -563,7 +562,6 @@ namespace leerClientes
 
         public String[,] ISqlStr()
         {
-            string[,] SqlStr = new string[,] { { "" } };
 
             Subruti ValCampo = new Subruti();
             string[,] Facturacion =
@@ -581,9 +579,7 @@ namespace leerClientes
             {"FacHasta",FacHasta.ToString(),ValCampo.CampoTipo(FacHasta.GetType().ToString())}
             };
 
-            SqlStr = Facturacion;
-
-            return SqlStr;
+            return Facturacion;
         }
 
         /// <summary>
@@ -613,7 +609,7 @@ namespace leerClientes
         {
             Subruti SqlStr = new Subruti();
             ClassBaseDatos SqlGraba = new ClassBaseDatos();
-            string OperGrabar = ExisteRegistro();
+            ExisteRegistro();
             bool GrabaBd = SqlGraba.Graba(SqlStr.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
             return GrabaBd;
         }

@@ -54,7 +54,6 @@ namespace leerClientes
 
         string DevuelveWere()
         {
-            Subruti sbr = new Subruti();
             StringBuilder Wr = new StringBuilder();
             // REGCBT is the only key that lookup, update and delete filter on, so all rows sharing
             // one REGCBT are affected together.

@@ -402,7 +402,6 @@ namespace leerClientes
         public DataTable MovConcil(int CartolaNro)
         {
             ClassBaseDatos baseDatos = new ClassBaseDatos();
-            DataSet DsCart = new DataSet();
             string sqlSel = " select * from CompNoConcil";
             StringBuilder WhereSql = new StringBuilder(" where");
             WhereSql.Append(" cbtEmpresa=" + BcEmpresa + " and cbtAño=" + Año);
@@ -581,26 +580,22 @@ namespace leerClientes
         private string[,] ISqlStr(string Cual)
         {
 
-            string[,] Datos = new string[1, 0];
-
             Subruti subruti = new Subruti();
             string[,] DatoStr = {
-                                {"BcCliente",(BcCliente).ToString(),subruti.CampoTipo(BcCliente.GetType().ToString())},
-                                {"BcEmpresa",(BcEmpresa).ToString(),subruti.CampoTipo(BcEmpresa.GetType().ToString())},
-                                {"BcNroCta",(BcNroCta).ToString(),subruti.CampoTipo(BcNroCta.GetType().ToString())},
-                                {"BcEjecutivo",(BcEjecutivo).ToString(),subruti.CampoTipo(BcEjecutivo.GetType().ToString())},
-                                {"BcTelefono",(BcTelefono).ToString(),subruti.CampoTipo(BcTelefono.GetType().ToString())},
-                                {"BcCorreo",(BcCorreo).ToString(),subruti.CampoTipo(BcCorreo.GetType().ToString())},
-                                {"BcDireccion",(BcDireccion).ToString(),subruti.CampoTipo(BcDireccion.GetType().ToString())},
-                                {"BcComuna",(BcComuna).ToString(),subruti.CampoTipo(BcComuna.GetType().ToString())},
-                                {"Bcsucursal",(Bcsucursal).ToString(),subruti.CampoTipo(Bcsucursal.GetType().ToString())},
-                                {"BcCodigo",(BcCodigo).ToString(),subruti.CampoTipo(BcCodigo.GetType().ToString())},
-                                {"BcCtaContable",(BcCtaContable).ToString(),subruti.CampoTipo(BcCtaContable.GetType().ToString())},
-                                {"BcTipo",(BcTipo).ToString(),subruti.CampoTipo(BcTipo.GetType().ToString())}
+                                {"BcCliente",BcCliente.ToString(),subruti.CampoTipo(BcCliente.GetType().ToString())},
+                                {"BcEmpresa",BcEmpresa.ToString(),subruti.CampoTipo(BcEmpresa.GetType().ToString())},
+                                {"BcNroCta",BcNroCta.ToString(),subruti.CampoTipo(BcNroCta.GetType().ToString())},
+                                {"BcEjecutivo",BcEjecutivo.ToString(),subruti.CampoTipo(BcEjecutivo.GetType().ToString())},
+                                {"BcTelefono",BcTelefono.ToString(),subruti.CampoTipo(BcTelefono.GetType().ToString())},
+                                {"BcCorreo",BcCorreo.ToString(),subruti.CampoTipo(BcCorreo.GetType().ToString())},
+                                {"BcDireccion",BcDireccion.ToString(),subruti.CampoTipo(BcDireccion.GetType().ToString())},
+                                {"BcComuna",BcComuna.ToString(),subruti.CampoTipo(BcComuna.GetType().ToString())},
+                                {"Bcsucursal",Bcsucursal.ToString(),subruti.CampoTipo(Bcsucursal.GetType().ToString())},
+                                {"BcCodigo",BcCodigo.ToString(),subruti.CampoTipo(BcCodigo.GetType().ToString())},
+                                {"BcCtaContable",BcCtaContable.ToString(),subruti.CampoTipo(BcCtaContable.GetType().ToString())},
+                                {"BcTipo",BcTipo.ToString(),subruti.CampoTipo(BcTipo.GetType().ToString())}
                                 };
-            Datos = DatoStr;
-
-            return Datos;
+            return DatoStr;
         }
 
         /// <summary>

@@ -132,17 +132,13 @@ namespace leerClientes
         private string[,] ISqlStr(string Cual)
         {
 
-            string[,] Datos = new string[1, 0];
-
             Subruti subruti = new Subruti();
             // Calling ToString and GetType on a null field throws, so all three fields must be set
             // before Graba.
-            string[,] DatoStr = {{"OcPCodigo",(OcPCodigo).ToString(),subruti.CampoTipo(OcPCodigo.GetType().ToString())}
-                                ,{"OcPDescrip",(OcPDescrip).ToString(),subruti.CampoTipo(OcPDescrip.GetType().ToString())}
-                                ,{"OcPDNombre",(OcPDNombre).ToString(),subruti.CampoTipo(OcPDNombre.GetType().ToString())}};
-            Datos = DatoStr;
-
-            return Datos;
+            string[,] DatoStr = {{"OcPCodigo",OcPCodigo.ToString(),subruti.CampoTipo(OcPCodigo.GetType().ToString())}
+                                ,{"OcPDescrip",OcPDescrip.ToString(),subruti.CampoTipo(OcPDescrip.GetType().ToString())}
+                                ,{"OcPDNombre",OcPDNombre.ToString(),subruti.CampoTipo(OcPDNombre.GetType().ToString())}};
+            return DatoStr;
         }
 
         private string were(bool Limpio)

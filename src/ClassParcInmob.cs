@@ -81,7 +81,6 @@ namespace leerClientes
         /// </summary>
         private string DevuelveWere()
         {
-            Subruti Sb = new Subruti();
             StringBuilder SbWere = new StringBuilder();
             //Enumera las K PRIMARY
             SbWere.Append(" WHERE  ParNumero='" + ParNumero.ToString().Replace("'", "''") + "'");
@@ -233,7 +232,6 @@ namespace leerClientes
         /// </summary>
         public DataTable DevuelveParcelas(bool ParaAyuda, string Filtro, bool PorRut)
         {
-            Subruti Sb = new Subruti();
             StringBuilder SqlStr = new StringBuilder("SELECT ");
 
             SqlStr.Append("ParNumero,ParDueño1,ParDueño2");

@@ -93,7 +93,6 @@ namespace leerClientes
         /// </summary>
         private string DevuelveWere()
         {
-            Subruti Sb = new Subruti();
             StringBuilder SbWere = new StringBuilder();
             //Enumera las K PRIMARY
             SbWere.Append(" WHERE  ParNumero='" + ParNumero.ToString().Replace("'", "''") + "'");

@@ -195,7 +195,7 @@ namespace leerClientes
         {
 
             // This is a placeholder only. Both branches below replace it before it is returned.
-            string[,] Data = new string[1, 0];
+            string[,] Data;
             Subruti Utilitarios = new Subruti();
 
             if (GrabaEncab)

@@ -73,7 +73,6 @@ namespace leerClientes
 
         private string DevuelveWere()
         {
-            Subruti F = new Subruti();
             StringBuilder SSQL = new StringBuilder();
             // Every lookup, update and delete is keyed on PropRut alone, so only one row per RUT
             // is expected.
@@ -286,7 +285,6 @@ namespace leerClientes
         public DataTable DevuelvePropietarios(bool ParaAyuda, string Filtro, bool PorRut)
         {
 
-            Subruti Ut = new Subruti();
 
             StringBuilder SSQL = new StringBuilder("SELECT ");
             SSQL.Append("PropRut,PopDv,PropNombres,PropApPat,PropApmat");

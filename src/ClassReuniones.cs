@@ -132,11 +132,11 @@ namespace leerClientes
         /// </summary>
         string[,] ISqlStr(bool Ide)
         {
-            string[,] ISql = new string[1, 0];
+            string[,] ISql;
             Subruti S = new Subruti();
             if (Ide)
             {
-                string[,] _Sql = new string[5, 3] 
+                ISql = new string[5, 3] 
                 {
                     {"ReuRut", ReuRut.ToString(),S.CampoTipo(ReuRut.GetType().ToString())},
                     {"ReuIde", ReuIde.ToString(),S.CampoTipo(ReuIde.GetType().ToString())},
@@ -144,11 +144,10 @@ namespace leerClientes
                     {"ReuFecha", ReuFecha.ToString(),S.CampoTipo(ReuFecha.GetType().ToString())},
                     {"ReuEstado", ReuEstado.ToString(),S.CampoTipo(ReuEstado.GetType().ToString())}
                };
-                ISql  = _Sql;
             }
             else
             {
-                string[,] _Sql = new string[6, 3] 
+                ISql = new string[6, 3] 
                 {
                     {"ReuRut", ReuRut.ToString(),S.CampoTipo(ReuRut.GetType().ToString())},
                     {"ReuIde", ReuIde.ToString(),S.CampoTipo(ReuIde.GetType().ToString())},
@@ -157,7 +156,6 @@ namespace leerClientes
                     {"ReuTitulo", ReuTitulo.ToString(),S.CampoTipo(ReuTitulo.GetType().ToString())},
                     {"ReuHora", ReuHora.ToString(),S.CampoTipo(ReuHora.GetType().ToString())}
                };
-                ISql = _Sql;
             }
             return ISql;
         }

@@ -120,7 +120,7 @@ namespace leerClientes
         }
         private string[,] ISqlStr(string Cual)
         {
-            string[,] ISql = new string[1, 0];
+            string[,] ISql;
             Subruti S = new Subruti();
 
             ISql = new string[10, 3]{    {"RUT", RUT.ToString(),S.CampoTipo(RUT.GetType().ToString())},

@@ -117,15 +117,13 @@ namespace leerClientes
         }
         private string[,] ISqlStr(string Cual)
         {
-            string[,] ISql = new string[1, 0];
             Subruti S = new Subruti();
 
-            string[,] _Sql = new string[2, 3] 
+            string[,] ISql = new string[2, 3] 
                 {
                     {"UfFecha", UfFecha.ToString(),S.CampoTipo(UfFecha.GetType().ToString())},
                     {"UfValor", UfValor.ToString(),S.CampoTipo(UfValor.GetType().ToString())}
                };
-            ISql = _Sql;
 
             return ISql;
         }
@@ -137,7 +135,6 @@ namespace leerClientes
         /// </summary>
         public System.Data.DataTable RecupAño(string Año)
         {
-            string Valor = "";
             Subruti S = new Subruti();
             ClassBaseDatos L = new ClassBaseDatos();
             DataRow Dr;
@@ -161,13 +158,11 @@ namespace leerClientes
             DateTime Fecha = new DateTime();
             for (int j = 0; j < Dt1.Rows.Count; j++)
             {
-                Valor = Dt1.Rows[j]["UfFecha"].ToString();
                 Fecha = Convert.ToDateTime(Dt1.Rows[j]["UfFecha"].ToString());
                 // Dia runs 1 to 31 without repeats, so at most one row matches.
                 DataRow[] R = Dt.Select("Dia=" + Fecha.Day);
                 if (R.Length > 0)
                 {
-                    Valor = Dt1.Rows[j]["UfValor"].ToString();
                     R[0]["Mes" + S.mesp(Fecha.Month)] = Convert.ToDouble(Dt1.Rows[j]["UfValor"].ToString());
                 }
             }

@@ -133,7 +133,6 @@ namespace leerClientes
         /// </summary>
         public string[,] ISqlStr()
         {
-            string[,] Resp = new string[1, 0];
             Subruti Sr = new Subruti();
             string[,] IStr = new string[23, 3];
             IStr[0, 0] = "CODETIP"; IStr[0, 1] = CODETIP.ToString(); IStr[0, 2] = Sr.CampoTipo(CODETIP.GetType().ToString());
@@ -160,8 +159,7 @@ namespace leerClientes
             IStr[21, 0] = "CODENOM"; IStr[21, 1] = CODENOM.ToString(); IStr[21, 2] = Sr.CampoTipo(CODENOM.GetType().ToString());
             IStr[22, 0] = "CODEGLGR"; IStr[22, 1] = CODEGLGR.ToString(); IStr[22, 2] = Sr.CampoTipo(CODEGLGR.GetType().ToString());
 
-            Resp = IStr;
-            return Resp;
+            return IStr;
         }
 
         /// <summary>

@@ -120,7 +120,6 @@ namespace leerClientes
 
         private string DevuelveWere()
         {
-            Subruti Sub = new Subruti();
             StringBuilder sb = new StringBuilder();
 
             // The row is found by REGCBT alone. REGCBT 42 gives " WHERE  REGCBT=42", and an unset

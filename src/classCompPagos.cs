@@ -160,7 +160,6 @@ namespace leerClientes {
             bool Retorno = true;
             ExisteRegistro(); //Ajusta el InsUpd
             Subruti Sub = new Subruti();
-            System.Data.DataTable DT = new System.Data.DataTable();
             ClassBaseDatos Cn = new ClassBaseDatos();
             // Saving replaces the stored voucher: when lines already exist under its number, year,
             // type, client and company they are all deleted first, then every row held in Cbt is
@@ -198,7 +197,6 @@ namespace leerClientes {
         }
         public bool Elimina() {
             bool Retorno = true;
-            Subruti Sub = new Subruti();
             ClassBaseDatos Cn = new ClassBaseDatos();
             if (Existe() == true) {
                 Retorno = Cn.EliminaRegistro(Tabla, were(false));
@@ -244,7 +242,6 @@ namespace leerClientes {
             Cbt.AcceptChanges();
         }
         string[,] ISqlStr(int i) {
-            string[,] Retorno = new string[1, 0];
             Subruti Subs = new Subruti();
             LlenaClase(i);
             string[,] Campos ={ {"cbtCliente", cbtCliente.ToString(), Subs.CampoTipo(cbtCliente.GetType().ToString()) },
@@ -270,8 +267,7 @@ namespace leerClientes {
             { "cbtDocuTipo", cbtDocuTipo.ToString(), Subs.CampoTipo(cbtDocuTipo.GetType().ToString())},
             { "cbtLinea", cbtLinea.ToString(), Subs.CampoTipo(cbtLinea.GetType().ToString())},
             { "cbtCartola", cbtCartola.ToString(), Subs.CampoTipo(cbtCartola.GetType().ToString())}};
-            Retorno = Campos;
-            return Retorno;
+            return Campos;
         }
 
          
@@ -315,7 +311,6 @@ namespace leerClientes {
                     DateTime.TryParse(Cbt.Rows[0]["cbtFechaEmi"].ToString().Trim(), out cbtFechaEmi);
                 }
                 else {
-                    Subruti Proc = new Subruti();
                     cbtFechaEmi = System.DateTime.Now;
                 }
             }
@@ -343,7 +338,6 @@ namespace leerClientes {
             // loaded.
             Int32.TryParse(Dr["REGCBT"].ToString(), out Numero);
             cbtNumero = Numero;
-            DateTime Fecha = new DateTime(1900, 01, 01);
             if (cbtNumero > 0) {
                 if (Existe() == true) {
                     RecuperaDatos();
@@ -366,8 +360,7 @@ namespace leerClientes {
             Dt.Columns["cbtLinea"].SetOrdinal(0);
             Dt.Columns["cbtFechaVen"].SetOrdinal(12);
             // MovBco gets the same columns as the voucher lines but no rows.
-            System.Data.DataTable X = Dt.Clone();
-            MovBco = X;
+            MovBco = Dt.Clone();
             Cbt = Dt;
             LlenaClase(false);
 
