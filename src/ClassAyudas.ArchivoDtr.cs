@@ -277,12 +277,12 @@ namespace leerClientes
         /// </summary>
         Dictionary<string, int> Dicregion()
         {
-            DataTable TblCedentes = RecuperaTabla("1105");
+            DataTable TblRegiones = RecuperaTabla("1105");
             Dictionary<string, int> Dic = new Dictionary<string, int>();
 
-            for (int j = 0; j < TblCedentes.Rows.Count; j++)
+            for (int j = 0; j < TblRegiones.Rows.Count; j++)
             {
-                Dic.Add(TblCedentes.Rows[j]["Codigo1"].ToString().Trim(), Convert.ToInt32(TblCedentes.Rows[j]["Codigo1"].ToString().Trim()));
+                Dic.Add(TblRegiones.Rows[j]["Codigo1"].ToString().Trim(), Convert.ToInt32(TblRegiones.Rows[j]["Codigo1"].ToString().Trim()));
             }
             return Dic;
         }

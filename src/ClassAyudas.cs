@@ -73,8 +73,8 @@ namespace leerClientes
 		public ClassAyudas(bool DBF)
 		{
 			Dbf=DBF;
-			ClassBaseDatos c = new ClassBaseDatos();	
-			c.ValidaBd(Tabla);			
+			ClassBaseDatos Bd = new ClassBaseDatos();	
+			Bd.ValidaBd(Tabla);			
 			ValidaTablasDirTrab();
 		}
 		public void LlenaClase()
@@ -95,12 +95,12 @@ namespace leerClientes
 		/// </summary>
 		private string[,] ISqlStr(string Cual)	
 		{
-			Subruti c = new Subruti();
+			Subruti Sub = new Subruti();
 			string[,] Isql =new string[4,3]	{
-												{"Codigo",Codigo.ToString(),c.CampoTipo(Codigo.GetType().ToString())},
-												{"Codigo1",Codigo1.ToString(),c.CampoTipo(Codigo1.GetType().ToString())},
-												{"Nombre",Nombre.ToString(),c.CampoTipo(Nombre.GetType().ToString())},
-												{"Descripcion",Descripcion.ToString(),c.CampoTipo(Descripcion.GetType().ToString())}
+												{"Codigo",Codigo.ToString(),Sub.CampoTipo(Codigo.GetType().ToString())},
+												{"Codigo1",Codigo1.ToString(),Sub.CampoTipo(Codigo1.GetType().ToString())},
+												{"Nombre",Nombre.ToString(),Sub.CampoTipo(Nombre.GetType().ToString())},
+												{"Descripcion",Descripcion.ToString(),Sub.CampoTipo(Descripcion.GetType().ToString())}
 						
 											};
 			return Isql;
@@ -108,20 +108,20 @@ namespace leerClientes
 		public bool Graba()
 		{
 			bool Resultado=true;
-			Subruti c = new Subruti();
+			Subruti Sub = new Subruti();
 			// This must run first: it sets InsUpd, which SqlGraba uses to choose between INSERT
 			// and UPDATE for the Codigo plus Codigo1 key.
 			ExisteRegistro();	
-			ClassBaseDatos b = new ClassBaseDatos();
-			Resultado=b.Graba(c.SqlGraba(Tabla,ISqlStr(Tabla),InsUpd,DevuelveWere(),true));
+			ClassBaseDatos Bd = new ClassBaseDatos();
+			Resultado=Bd.Graba(Sub.SqlGraba(Tabla,ISqlStr(Tabla),InsUpd,DevuelveWere(),true));
 			return Resultado;
 		}
 		bool ExisteRegistro()
 		{
-			ClassBaseDatos c = new ClassBaseDatos();							
+			ClassBaseDatos Bd = new ClassBaseDatos();							
 			StringBuilder sb = new StringBuilder("SELECT COUNT(Codigo) FROM "+Tabla);
 			sb.Append(DevuelveWere());
-			bool Existe=c.ExisteRegistro(sb.ToString());
+			bool Existe=Bd.ExisteRegistro(sb.ToString());
 			if (Existe)
 			{
 				InsUpd=TipoGrabacion.UPDATE.ToString();
@@ -195,20 +195,20 @@ namespace leerClientes
 		}
 		public void Recupera()
 		{
-			ClassBaseDatos c = new ClassBaseDatos();						
-			DataTable dt =  c.TablaConFiltro(Tabla,"SELECT * FROM "+Tabla+DevuelveWere());
+			ClassBaseDatos Bd = new ClassBaseDatos();						
+			DataTable dt =  Bd.TablaConFiltro(Tabla,"SELECT * FROM "+Tabla+DevuelveWere());
 			DtC=dt;
 			LlenaClase();
 		}
 		public DataTable RecuperaTabla(string Tbl)
 		{
-			ClassBaseDatos c = new ClassBaseDatos();
+			ClassBaseDatos Bd = new ClassBaseDatos();
 			// This overwrites the instance Codigo, so a later Graba or Recupera uses this code.
 			// The filter is on Codigo only, so every Codigo1 entry under it is returned.
 			Codigo=Tbl;
 			StringBuilder sb = new StringBuilder("Select * from "+Tabla); 
 			sb.Append(" where Codigo='"+EscapaSql(Codigo)+"'");
-			DataTable dt=c.TablaConFiltro(sb,"");
+			DataTable dt=Bd.TablaConFiltro(sb,"");
 			DtCs=dt;
 			return  dt;
 		}
@@ -303,7 +303,7 @@ namespace leerClientes
 		}
 		public void ValidaTablasDirTrab()
 		{
-			ClassBaseDatos c = new ClassBaseDatos();							
+			ClassBaseDatos Bd = new ClassBaseDatos();							
 			StringBuilder sb = new StringBuilder();
 			DataTable dt=  TablasDirTrab ();
 			DataTable Ds=new DataTable();
@@ -316,7 +316,7 @@ namespace leerClientes
 				sb =new StringBuilder("Select count(Codigo) from "+Tabla+" where Codigo='"+Codigo+"'");
 				// A code is seeded only when it has no rows at all. A code that already has some
 				// entries is never topped up.
-				if (!c.ExisteRegistro(sb.ToString()))
+				if (!Bd.ExisteRegistro(sb.ToString()))
 				{
 					Ds=TablaDirTrab (dt.Rows[i]["COD"].ToString());
 					for (int k=0;k<Ds.Rows.Count;k++)
@@ -336,7 +336,7 @@ namespace leerClientes
 			{
 				Codigo=dt.Rows[i]["COD"].ToString().Trim();
 				sb =new StringBuilder("Select count(Codigo) from "+Tabla+" where Codigo='"+Codigo+"'");
-				if (!c.ExisteRegistro(sb.ToString()))
+				if (!Bd.ExisteRegistro(sb.ToString()))
 				{
 					Ds=TablaDirTrab (dt.Rows[i]["COD"].ToString());
 					for (int k=0;k<Ds.Rows.Count;k++)

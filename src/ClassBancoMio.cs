@@ -110,7 +110,7 @@ namespace leerClientes {
          return Fuente.ToString();
       }
       public bool Elimina() {
-         bool Kwe=true;
+         bool Retorno=true;
          InsUpd = TipoGrabacion.DELETE.ToString();
          ClassBaseDatos Nt= new ClassBaseDatos() ;
          Subruti Sb = new  Subruti();
@@ -119,9 +119,9 @@ namespace leerClientes {
          // Were.
          StringBuilder Fuente = new StringBuilder( Sb.SqlGraba( Tabla, ISqlStr(), InsUpd, Were, false));
          if ( !Nt.EliminaRegistro( Tabla, Were) ) {
-            Kwe = false;
+            Retorno = false;
          } ;
-         return Kwe;
+         return Retorno;
       }
       public string ExisteRegistro() {
          ClassBaseDatos Nt= new ClassBaseDatos() ;
@@ -153,8 +153,8 @@ namespace leerClientes {
          ClassBaseDatos Acceso = new ClassBaseDatos() ;
          // This must run before ISqlStr, because it sets InsUpd and Were and may replace REGCBT.
          ExisteRegistro() ;
-         bool Kwe = Acceso.Graba( Sb.SqlGraba(Tabla, ISqlStr(), InsUpd, Were,false)); 
-         return Kwe;
+         bool Retorno = Acceso.Graba( Sb.SqlGraba(Tabla, ISqlStr(), InsUpd, Were,false)); 
+         return Retorno;
       }
       private string[,] ISqlStr() {
          Subruti Sb = new Subruti() ;

@@ -131,8 +131,8 @@ namespace leerClientes
         /// </summary>
         public ClassContactosParc()
         {
-            ClassBaseDatos SqlNew = new ClassBaseDatos();
-            SqlNew.ValidaBd(Tabla);
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            Bd.ValidaBd(Tabla);
         }
 
 
@@ -143,20 +143,20 @@ namespace leerClientes
         private String[,] ISqlStr()
         {
 
-            Subruti ValCampo = new Subruti();
+            Subruti Sub = new Subruti();
             string[,] ContactoP =
             {
-            {"ConCod",ConCod.ToString(),ValCampo.CampoTipo(ConCod.GetType().ToString())},
-            {"ConApPat",ConApPat.ToString(),ValCampo.CampoTipo(ConApPat.GetType().ToString())},
-            {"ConApMat",ConApMat.ToString(),ValCampo.CampoTipo(ConApMat.GetType().ToString())},
-            {"ConNombres",ConNombres.ToString(),ValCampo.CampoTipo(ConNombres.GetType().ToString())},
-            {"ConTelefono1",ConTelefono1.ToString(),ValCampo.CampoTipo(ConTelefono1.GetType().ToString())},
-            {"ConRut",ConRut.ToString(),ValCampo.CampoTipo(ConRut.GetType().ToString())},
-            {"ConDv",ConDv.ToString(),ValCampo.CampoTipo(ConDv.GetType().ToString())},
-            {"ConCorreo1", ConCorreo1.ToString(), ValCampo.CampoTipo(ConCorreo1.GetType().ToString())},
-            {"ConCorreo2",ConCorreo2.ToString(),ValCampo.CampoTipo(ConCorreo2.GetType().ToString())},
-            {"ConParcela",ConParcela.ToString(),ValCampo.CampoTipo(ConParcela.GetType().ToString())},
-            {"ConParentezco",ConParentezco.ToString(),ValCampo.CampoTipo(ConParentezco.GetType().ToString())}
+            {"ConCod",ConCod.ToString(),Sub.CampoTipo(ConCod.GetType().ToString())},
+            {"ConApPat",ConApPat.ToString(),Sub.CampoTipo(ConApPat.GetType().ToString())},
+            {"ConApMat",ConApMat.ToString(),Sub.CampoTipo(ConApMat.GetType().ToString())},
+            {"ConNombres",ConNombres.ToString(),Sub.CampoTipo(ConNombres.GetType().ToString())},
+            {"ConTelefono1",ConTelefono1.ToString(),Sub.CampoTipo(ConTelefono1.GetType().ToString())},
+            {"ConRut",ConRut.ToString(),Sub.CampoTipo(ConRut.GetType().ToString())},
+            {"ConDv",ConDv.ToString(),Sub.CampoTipo(ConDv.GetType().ToString())},
+            {"ConCorreo1", ConCorreo1.ToString(), Sub.CampoTipo(ConCorreo1.GetType().ToString())},
+            {"ConCorreo2",ConCorreo2.ToString(),Sub.CampoTipo(ConCorreo2.GetType().ToString())},
+            {"ConParcela",ConParcela.ToString(),Sub.CampoTipo(ConParcela.GetType().ToString())},
+            {"ConParentezco",ConParentezco.ToString(),Sub.CampoTipo(ConParentezco.GetType().ToString())}
             };
     
 
@@ -169,11 +169,11 @@ namespace leerClientes
             // The generated statement is not executed; the delete itself goes through
             // EliminaRegistro with the same WHERE clause.
             InsUpd = TipoGrabacion.DELETE.ToString();
-            ClassBaseDatos SqlNew = new ClassBaseDatos();
-            Subruti SqlStr = new Subruti();
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            Subruti Sub = new Subruti();
             Were = DevuelveWere();
-            StringBuilder SqlText = new StringBuilder(SqlStr.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
-            if (!SqlNew.EliminaRegistro(Tabla, Were))
+            StringBuilder SqlText = new StringBuilder(Sub.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
+            if (!Bd.EliminaRegistro(Tabla, Were))
             {
                 Devuelve = false;
             }
@@ -187,9 +187,9 @@ namespace leerClientes
         /// </summary>
         string DevuelveWere()
         {
-            StringBuilder WercodArr = new StringBuilder();
-            WercodArr.Append(" WHERE  ConCod='" + ConCod.ToString().Replace("'", "''") + "'");
-            return WercodArr.ToString();
+            StringBuilder Cadena = new StringBuilder();
+            Cadena.Append(" WHERE  ConCod='" + ConCod.ToString().Replace("'", "''") + "'");
+            return Cadena.ToString();
         }
 
         /// <summary>
@@ -198,9 +198,9 @@ namespace leerClientes
         /// </summary>
         public string ExisteRegistro()
         {
-            ClassBaseDatos SqlNew = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             string Cont = "SELECT COUNT(ConCod) FROM " + Tabla + DevuelveWere();
-            if (SqlNew.ExisteRegistro(Cont))
+            if (Bd.ExisteRegistro(Cont))
             {
                 InsUpd = TipoGrabacion.UPDATE.ToString();
                 Were = DevuelveWere();
@@ -217,20 +217,20 @@ namespace leerClientes
 
         public bool Graba()
         {
-            Subruti SqlStr = new Subruti();
-            ClassBaseDatos SqlGraba = new ClassBaseDatos();
+            Subruti Sub = new Subruti();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             // Must run before SqlGraba, since it sets InsUpd and Were.
             ExisteRegistro();
-            bool GrabaBd = SqlGraba.Graba(SqlStr.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
+            bool GrabaBd = Bd.Graba(Sub.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
             return GrabaBd;
         }
 
         public DataTable Recupera()
         {
-            ClassBaseDatos SqlRec = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             // Loads the row for the current ConCod and copies it into the fields; with no match
             // every field is reset to its empty value.
-            DataTable ContDt = SqlRec.TablaConFiltro(Tabla, "select * from " + Tabla + DevuelveWere());
+            DataTable ContDt = Bd.TablaConFiltro(Tabla, "select * from " + Tabla + DevuelveWere());
             ContDt_ = ContDt;
 
             Llenaclase();
@@ -240,18 +240,18 @@ namespace leerClientes
 
         public DataTable RecuperaParc()
         {
-            ClassBaseDatos SqlRec = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             // All contacts of the current parcel, with quotes in ConParcela doubled for the SQL
             // literal.
-            DataTable ContDt = SqlRec.TablaConFiltro(Tabla, "select * from " + Tabla + " where ConParcela='" + ConParcela.Replace("'", "''") + "'" );
+            DataTable ContDt = Bd.TablaConFiltro(Tabla, "select * from " + Tabla + " where ConParcela='" + ConParcela.Replace("'", "''") + "'" );
 
             return ContDt;
         }
 
         public DataTable RecuperaTabla()
         {
-            ClassBaseDatos SqlRec = new ClassBaseDatos();
-            DataTable ContDt = SqlRec.TablaConFiltro(Tabla, "select * from " + Tabla + " order by Concod");
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            DataTable ContDt = Bd.TablaConFiltro(Tabla, "select * from " + Tabla + " order by Concod");
             ContDts_ = ContDt;
             return ContDt;
 

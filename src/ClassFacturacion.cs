@@ -278,8 +278,8 @@ namespace leerClientes
         #region Metodos
         public ClassFacturacion()
         {
-            ClassBaseDatos SqlNew = new ClassBaseDatos();
-            SqlNew.ValidaBd(Tablas.Factuacion.ToString());
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            Bd.ValidaBd(Tablas.Factuacion.ToString());
         }
 
 
@@ -311,7 +311,7 @@ namespace leerClientes
             Subruti SubRutina = new Subruti();
             ClassUf Uf = new ClassUf();
             ClassClientes Client = new ClassClientes();
-            DataRow Rows;
+            DataRow Fila;
 
             DataTable FactDt = RecuperaTabla();
 
@@ -354,7 +354,7 @@ namespace leerClientes
                     continue;
                 }
 
-                Rows = FacturVta.NewRow();
+                Fila = FacturVta.NewRow();
 
                 FacCliente = Convert.ToInt32(FactDt.Rows[i]["FacCliente"].ToString());
                 Client.Cli_Rut = FacCliente;
@@ -386,40 +386,40 @@ namespace leerClientes
                     Calculo(1);
                 }
 
-                Rows["Rut"] = FacCliente;
-                Rows["Dv"] = Client.Cli_Dv;
-                Rows["Rs"] = Client.Rs_;
-                Rows["Doc"] = "Fact";
+                Fila["Rut"] = FacCliente;
+                Fila["Dv"] = Client.Cli_Dv;
+                Fila["Rs"] = Client.Rs_;
+                Fila["Doc"] = "Fact";
 
                 switch(FacTipoDoc)
                 {
                     case 1:
-                        Rows["Doc"] = "Fact";
+                        Fila["Doc"] = "Fact";
                         break;
                     case 2:
-                        Rows["Doc"] = "Hono";
+                        Fila["Doc"] = "Hono";
                         break;
                     case 3:
-                        Rows["Doc"] = "Otro";
+                        Fila["Doc"] = "Otro";
                         break;
                 }
 
 
-                Rows["Mone"] = "Pesos";
-                Rows["Tc"] = 1;
+                Fila["Mone"] = "Pesos";
+                Fila["Tc"] = 1;
 
                 if(FacMoneda ==2)
                 {
-                    Rows["Mone"] = "Uf";
-                    Rows["Tc"] = Uf.UfValor_;
+                    Fila["Mone"] = "Uf";
+                    Fila["Tc"] = Uf.UfValor_;
                 }
 
-                Rows["Monto"] = FacMonto;
-                Rows["Neto"] = NetoBruto;
-                Rows["Iva"] = IvaRetenc;
-                Rows["Total"] = TotLiquido;
+                Fila["Monto"] = FacMonto;
+                Fila["Neto"] = NetoBruto;
+                Fila["Iva"] = IvaRetenc;
+                Fila["Total"] = TotLiquido;
 
-                FacturVta.Rows.Add(Rows);
+                FacturVta.Rows.Add(Fila);
             }
 
             return FacturVta;
@@ -537,21 +537,21 @@ namespace leerClientes
         /// </summary>
         string DevuelveWere()
         {
-            StringBuilder WercodArr = new StringBuilder();
-            WercodArr.Append(" WHERE  FacCliente=" + FacCliente.ToString());
-            return WercodArr.ToString();
+            StringBuilder Cadena = new StringBuilder();
+            Cadena.Append(" WHERE  FacCliente=" + FacCliente.ToString());
+            return Cadena.ToString();
         }
 
         public bool Elimina()
         {
             bool Devuelve = true;
             InsUpd = TipoGrabacion.DELETE.ToString();
-            ClassBaseDatos SqlNew = new ClassBaseDatos();
-            Subruti SqlStr = new Subruti();
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            Subruti Sub = new Subruti();
             Were = DevuelveWere();
-            StringBuilder SqlText = new StringBuilder(SqlStr.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
+            StringBuilder SqlText = new StringBuilder(Sub.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
 
-            if (!SqlNew.EliminaRegistro(Tabla, Were))
+            if (!Bd.EliminaRegistro(Tabla, Were))
             {
                 Devuelve = false;
             }
@@ -563,20 +563,20 @@ namespace leerClientes
         public String[,] ISqlStr()
         {
 
-            Subruti ValCampo = new Subruti();
+            Subruti Sub = new Subruti();
             string[,] Facturacion =
             {
-            {"FacCliente",FacCliente.ToString(),ValCampo.CampoTipo(FacCliente.GetType().ToString())},
-            {"FacMoneda",FacMoneda.ToString(),ValCampo.CampoTipo(FacMoneda.GetType().ToString())},
-            {"FacMonto",FacMonto.ToString(),ValCampo.CampoTipo(FacMonto.GetType().ToString())},
-            {"BrutoLiquido",BrutoLiquido.ToString(),ValCampo.CampoTipo(BrutoLiquido.GetType().ToString())},
-            {"FacCodigo",FacCodigo.ToString(),ValCampo.CampoTipo(FacCodigo.GetType().ToString())},
-            {"FacDescri", FacDescri.ToString(), ValCampo.CampoTipo(FacDescri.GetType().ToString())},
-            {"FacDiaFac",FacDiaFac.ToString(),ValCampo.CampoTipo(FacDiaFac.GetType().ToString())},
-            {"FacTipoDoc", FacTipoDoc.ToString(),ValCampo.CampoTipo(FacTipoDoc.GetType().ToString())},
-            { "FacEmpresa",FacEmpresa.ToString(),ValCampo.CampoTipo(FacEmpresa.GetType().ToString())},
-            {"FacDesde",FacDesde.ToString(),ValCampo.CampoTipo(FacDesde.GetType().ToString())},
-            {"FacHasta",FacHasta.ToString(),ValCampo.CampoTipo(FacHasta.GetType().ToString())}
+            {"FacCliente",FacCliente.ToString(),Sub.CampoTipo(FacCliente.GetType().ToString())},
+            {"FacMoneda",FacMoneda.ToString(),Sub.CampoTipo(FacMoneda.GetType().ToString())},
+            {"FacMonto",FacMonto.ToString(),Sub.CampoTipo(FacMonto.GetType().ToString())},
+            {"BrutoLiquido",BrutoLiquido.ToString(),Sub.CampoTipo(BrutoLiquido.GetType().ToString())},
+            {"FacCodigo",FacCodigo.ToString(),Sub.CampoTipo(FacCodigo.GetType().ToString())},
+            {"FacDescri", FacDescri.ToString(), Sub.CampoTipo(FacDescri.GetType().ToString())},
+            {"FacDiaFac",FacDiaFac.ToString(),Sub.CampoTipo(FacDiaFac.GetType().ToString())},
+            {"FacTipoDoc", FacTipoDoc.ToString(),Sub.CampoTipo(FacTipoDoc.GetType().ToString())},
+            { "FacEmpresa",FacEmpresa.ToString(),Sub.CampoTipo(FacEmpresa.GetType().ToString())},
+            {"FacDesde",FacDesde.ToString(),Sub.CampoTipo(FacDesde.GetType().ToString())},
+            {"FacHasta",FacHasta.ToString(),Sub.CampoTipo(FacHasta.GetType().ToString())}
             };
 
             return Facturacion;
@@ -588,9 +588,9 @@ namespace leerClientes
         /// </summary>
         public string ExisteRegistro()
         {
-            ClassBaseDatos SqlNew = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             string Cont = "SELECT COUNT(FacCliente) FROM " + Tabla + DevuelveWere();
-            if (SqlNew.ExisteRegistro(Cont))
+            if (Bd.ExisteRegistro(Cont))
             {
                 InsUpd = TipoGrabacion.UPDATE.ToString();
                 Were = DevuelveWere();
@@ -607,22 +607,22 @@ namespace leerClientes
 
         public bool Graba()
         {
-            Subruti SqlStr = new Subruti();
-            ClassBaseDatos SqlGraba = new ClassBaseDatos();
+            Subruti Sub = new Subruti();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             ExisteRegistro();
-            bool GrabaBd = SqlGraba.Graba(SqlStr.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
+            bool GrabaBd = Bd.Graba(Sub.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
             return GrabaBd;
         }
 
         public DataTable RecuperaTabla()
         {
-            ClassBaseDatos SqlRec = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
 
             // Adds an Rs column at position 1 and fills it by FacCliente through LlenaRs.
-            DataTable FactDt = SqlRec.TablaConFiltro(Tabla, "select * from " + Tabla + " order by FacCliente");
+            DataTable FactDt = Bd.TablaConFiltro(Tabla, "select * from " + Tabla + " order by FacCliente");
             FactDt.Columns.Add("Rs", typeof(string)).SetOrdinal(1);
 
-            SqlRec.LlenaRs(ref FactDt, "FacCliente", "Rs");
+            Bd.LlenaRs(ref FactDt, "FacCliente", "Rs");
 
             FacDts_ = FactDt;
 
@@ -632,8 +632,8 @@ namespace leerClientes
 
         public DataTable Recupera()
         {
-            ClassBaseDatos SqlRec = new ClassBaseDatos();
-            DataTable FactDt = SqlRec.TablaConFiltro(Tabla, "select * from " + Tabla + DevuelveWere());
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            DataTable FactDt = Bd.TablaConFiltro(Tabla, "select * from " + Tabla + DevuelveWere());
             FacDt_ = FactDt;
 
             Llenaclase();

@@ -244,12 +244,12 @@ namespace leerClientes
             string[] Datos = { "", "" };
 
             // Also refreshes DtDbf and DtCodBcos as a side effect.
-            DataTable DtIva = RecuperaCuentas();
+            DataTable DtCuentas = RecuperaCuentas();
             ClassBaseDatos baseDatos = new ClassBaseDatos();
 
-            for (int c = 0; c < DtIva.Rows.Count; c++)
+            for (int c = 0; c < DtCuentas.Rows.Count; c++)
             {
-                Datos[0] = DtIva.Rows[c]["BcCtaContable"].ToString();
+                Datos[0] = DtCuentas.Rows[c]["BcCtaContable"].ToString();
                 Datos[1] = baseDatos.Nombres(Tablas.PLCUENT.ToString(), Datos[0]).Trim();
                 DtCtasCont.Rows.Add(Datos[0], Datos[0] + " " + Datos[1]);
             }
@@ -530,20 +530,20 @@ namespace leerClientes
         /// </summary>
         public bool Graba()
         {
-            bool Error = true;
+            bool Correcto = true;
 
             ExisteRegistro();
 
             Subruti sb = new Subruti();
             ClassBaseDatos Bd = new ClassBaseDatos();
 
-            Error = Bd.Graba(sb.SqlGraba(Tabla, //Nombre de Tabla
+            Correcto = Bd.Graba(sb.SqlGraba(Tabla, //Nombre de Tabla
                 ISqlStr(Tabla), //Nombre Campos,valor
                 InsUpd, //Tipo de Grabacion Insert,update o delete
                 Were //Clausula where
                 , true)); //true transaccion completa,false sin transaccion
 
-            return Error;
+            return Correcto;
         }
 
         private bool ExisteRegistro()
@@ -603,20 +603,20 @@ namespace leerClientes
         /// </summary>
         public DataTable CboCtdas()
         {
-            DataTable DtIva = new DataTable();
+            DataTable DtCbo = new DataTable();
 
-            DtIva.Columns.Add("COD", typeof(string));
-            DtIva.Columns.Add("DES", typeof(string));
+            DtCbo.Columns.Add("COD", typeof(string));
+            DtCbo.Columns.Add("DES", typeof(string));
 
-            DataTable DtIvac = RecuperaTabla();
+            DataTable DtCuentas = RecuperaTabla();
 
-            for (int c = 0; c < DtIvac.Rows.Count; c++)
+            for (int c = 0; c < DtCuentas.Rows.Count; c++)
             {
-                DtIva.Rows.Add(DtIvac.Rows[c]["BcNroCta"].ToString(),
-                            DtIvac.Rows[c]["BcNroCta"].ToString());
+                DtCbo.Rows.Add(DtCuentas.Rows[c]["BcNroCta"].ToString(),
+                            DtCuentas.Rows[c]["BcNroCta"].ToString());
             }
 
-            return DtIva;
+            return DtCbo;
         }
 
         #endregion

@@ -57,20 +57,20 @@ namespace leerClientes
         /// </summary>
         public bool Graba()
         {
-            bool Error = true;
+            bool Correcto = true;
 
             ExisteRegistro();
 
             Subruti sb = new Subruti();
             ClassBaseDatos Bd = new ClassBaseDatos();
 
-            Error = Bd.Graba(sb.SqlGraba(Tabla, //Nombre de Tabla
+            Correcto = Bd.Graba(sb.SqlGraba(Tabla, //Nombre de Tabla
                 ISqlStr(Tabla), //Nombre Campos,valor
                 InsUpd, //Tipo de Grabacion Insert,update o delete
                 Were //Clausula where
                 , true)); //true transaccion completa,false sin transaccion
 
-            return Error;
+            return Correcto;
         }
 
         /// <summary>
@@ -78,18 +78,17 @@ namespace leerClientes
         /// </summary>
         public bool Elimina()
         {
-            bool Error = true;
-            Subruti sb = new Subruti();
+            bool Correcto = true;
 
             InsUpd = TipoGrabacion.DELETE.ToString();
             were(false);
             ClassBaseDatos Bd = new ClassBaseDatos();
 
-            Error = Bd.EliminaRegistro(Tabla, //Nombre de Tabla
+            Correcto = Bd.EliminaRegistro(Tabla, //Nombre de Tabla
                 Were //Clausula where
                 );
 
-            return Error;
+            return Correcto;
         }
 
         public DataTable RecuperaTabla()

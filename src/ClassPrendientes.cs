@@ -286,13 +286,13 @@ namespace leerClientes
 
         private string DevuelveWere()
         {
-            Subruti F = new Subruti();
+            Subruti Utilitarios = new Subruti();
             StringBuilder SSQL = new StringBuilder();
             // PENID with PENFEE picks one detail line among those that share that PENID.
             SSQL.Append(" WHERE PENID=" + PENID);
             // Access date literals are enclosed in # characters. ConvfechaAno supplies the
             // date text placed between them.
-            SSQL.Append(" AND PENFEE=#" + F.ConvfechaAno(PENFEE) + "#");
+            SSQL.Append(" AND PENFEE=#" + Utilitarios.ConvfechaAno(PENFEE) + "#");
 
             if (GrabaEncab)
             {
@@ -326,25 +326,24 @@ namespace leerClientes
         {
 
             ClassBaseDatos Bd = new ClassBaseDatos();
-            ClassClientes C = new ClassClientes();
+            ClassClientes Cli = new ClassClientes();
             // The client list is loaded once here and reused by LlenaRs for every type table, so
             // it is not re-queried per table.
-            DataTable DtRuts = C.DevuelveCliente(false, "", false);
+            DataTable DtRuts = Cli.DevuelveCliente(false, "", false);
             DataTable Dtpen = new DataTable();
 
-            StringBuilder SSql = new StringBuilder("SELECT * FROM PENDIENTES ");
-            DataSet D = new DataSet();
+            DataSet Ds = new DataSet();
 
             string[,] Datos = TpDato();
 
             for (int Reg = 0; Reg < Datos.GetLength(0); Reg++)
             {
-                D.Tables.Add(Bd.TablaConFiltro("PENDIENTES", WereTipo(Datos[Reg, 2])));
+                Ds.Tables.Add(Bd.TablaConFiltro("PENDIENTES", WereTipo(Datos[Reg, 2])));
                 // The client name column is inserted at position 5, which places it among the
                 // first columns shown in a grid.
-                D.Tables[Reg].Columns.Add("Rs", typeof(string)).SetOrdinal(5);
+                Ds.Tables[Reg].Columns.Add("Rs", typeof(string)).SetOrdinal(5);
 
-                Dtpen = D.Tables[Reg];
+                Dtpen = Ds.Tables[Reg];
                 LlenaRs(ref Dtpen, ref DtRuts);
             }
 
@@ -352,10 +351,10 @@ namespace leerClientes
             // addresses the tables by index, not by name.
             for (int Reg = 0; Reg < Datos.GetLength(0); Reg++)
             {
-                D.Tables[Reg].TableName = Datos[Reg, 2];
+                Ds.Tables[Reg].TableName = Datos[Reg, 2];
             }
 
-            return D;
+            return Ds;
         }
 
 
@@ -596,7 +595,7 @@ namespace leerClientes
         /// </summary>
         public bool Elimina()
         {
-            bool Error = true;
+            bool Correcto = true;
 
             InsUpd = TipoGrabacion.DELETE.ToString();
 
@@ -615,11 +614,11 @@ namespace leerClientes
             StringBuilder SSql = new StringBuilder(Utilitarios.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
 
             if (Bd.EliminaRegistro(Tabla, Were) == false)
-                Error = false;
+                Correcto = false;
 
 
 
-            return Error;
+            return Correcto;
         }
 
 

@@ -83,7 +83,7 @@ namespace leerClientes
 
         public bool Elimina()
         {
-            bool Error = true;
+            bool Correcto = true;
 
             InsUpd = TipoGrabacion.DELETE.ToString();
 
@@ -94,9 +94,9 @@ namespace leerClientes
             StringBuilder SSql = new StringBuilder(Utilitarios.SqlGraba(Tabla, ISqlStr(), InsUpd, Were, false));
 
             if (Bd.EliminaRegistro(Tabla, Were) == false)
-                Error = false;
+                Correcto = false;
 
-            return Error;
+            return Correcto;
         }
 
         /// <summary>

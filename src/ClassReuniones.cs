@@ -97,10 +97,10 @@ namespace leerClientes
         public ClassReuniones()
         { 
             
-            ClassBaseDatos L = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
    
-            L.ValidaBd(Tabla[0].ToString());
-            L.ValidaBd(Tabla[1].ToString());
+            Bd.ValidaBd(Tabla[0].ToString());
+            Bd.ValidaBd(Tabla[1].ToString());
 
 
         }
@@ -108,20 +108,20 @@ namespace leerClientes
 
         public bool GrabaIde()
         {
-            Subruti S = new Subruti();
-            ClassBaseDatos L = new ClassBaseDatos();
+            Subruti Sub = new Subruti();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             // ExisteRegistro must run first, because it sets InsUpd, which picks insert or update
             // below. The key filter itself comes from DevuelveWere, not from the Were field.
             ExisteRegistro(true);
-            bool Graba = L.Graba(S.SqlGraba(Tabla[0], ISqlStr(true), InsUpd, DevuelveWere(true), false));
+            bool Graba = Bd.Graba(Sub.SqlGraba(Tabla[0], ISqlStr(true), InsUpd, DevuelveWere(true), false));
             return Graba;
         }
         public bool GrabaDetalle()
         {
-            Subruti S = new Subruti();
-            ClassBaseDatos L = new ClassBaseDatos();
+            Subruti Sub = new Subruti();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             ExisteRegistro(false);
-            bool Graba = L.Graba(S.SqlGraba(Tabla[1], ISqlStr(false), InsUpd, DevuelveWere(false), false));
+            bool Graba = Bd.Graba(Sub.SqlGraba(Tabla[1], ISqlStr(false), InsUpd, DevuelveWere(false), false));
             return Graba;
         }
 
@@ -133,28 +133,28 @@ namespace leerClientes
         string[,] ISqlStr(bool Ide)
         {
             string[,] ISql;
-            Subruti S = new Subruti();
+            Subruti Sub = new Subruti();
             if (Ide)
             {
                 ISql = new string[5, 3] 
                 {
-                    {"ReuRut", ReuRut.ToString(),S.CampoTipo(ReuRut.GetType().ToString())},
-                    {"ReuIde", ReuIde.ToString(),S.CampoTipo(ReuIde.GetType().ToString())},
-                    {"ReuTema", ReuTema.ToString(),S.CampoTipo(ReuTema.GetType().ToString())},
-                    {"ReuFecha", ReuFecha.ToString(),S.CampoTipo(ReuFecha.GetType().ToString())},
-                    {"ReuEstado", ReuEstado.ToString(),S.CampoTipo(ReuEstado.GetType().ToString())}
+                    {"ReuRut", ReuRut.ToString(),Sub.CampoTipo(ReuRut.GetType().ToString())},
+                    {"ReuIde", ReuIde.ToString(),Sub.CampoTipo(ReuIde.GetType().ToString())},
+                    {"ReuTema", ReuTema.ToString(),Sub.CampoTipo(ReuTema.GetType().ToString())},
+                    {"ReuFecha", ReuFecha.ToString(),Sub.CampoTipo(ReuFecha.GetType().ToString())},
+                    {"ReuEstado", ReuEstado.ToString(),Sub.CampoTipo(ReuEstado.GetType().ToString())}
                };
             }
             else
             {
                 ISql = new string[6, 3] 
                 {
-                    {"ReuRut", ReuRut.ToString(),S.CampoTipo(ReuRut.GetType().ToString())},
-                    {"ReuIde", ReuIde.ToString(),S.CampoTipo(ReuIde.GetType().ToString())},
-                    {"ReuTtem",ReuTtem.ToString(),S.CampoTipo(ReuTtem.GetType().ToString())},
-                    {"ReuDetalle", ReuDetalle.ToString(),S.CampoTipo(ReuDetalle.GetType().ToString())},
-                    {"ReuTitulo", ReuTitulo.ToString(),S.CampoTipo(ReuTitulo.GetType().ToString())},
-                    {"ReuHora", ReuHora.ToString(),S.CampoTipo(ReuHora.GetType().ToString())}
+                    {"ReuRut", ReuRut.ToString(),Sub.CampoTipo(ReuRut.GetType().ToString())},
+                    {"ReuIde", ReuIde.ToString(),Sub.CampoTipo(ReuIde.GetType().ToString())},
+                    {"ReuTtem",ReuTtem.ToString(),Sub.CampoTipo(ReuTtem.GetType().ToString())},
+                    {"ReuDetalle", ReuDetalle.ToString(),Sub.CampoTipo(ReuDetalle.GetType().ToString())},
+                    {"ReuTitulo", ReuTitulo.ToString(),Sub.CampoTipo(ReuTitulo.GetType().ToString())},
+                    {"ReuHora", ReuHora.ToString(),Sub.CampoTipo(ReuHora.GetType().ToString())}
                };
             }
             return ISql;
@@ -162,7 +162,7 @@ namespace leerClientes
 
         public string ExisteRegistro(bool Ide)
         {
-            ClassBaseDatos L = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             // Counting rows that match the key decides the save mode: any match gives UPDATE with
             // the key filter, and none gives INSERT with an empty filter.
             StringBuilder Sql = new StringBuilder("SELECT COUNT(ReuRut) FROM ");
@@ -171,7 +171,7 @@ namespace leerClientes
             else
                 Sql.Append(Tabla[1]);
             Sql.Append(DevuelveWere(Ide));
-            if (L.ExisteRegistro(Sql.ToString()))
+            if (Bd.ExisteRegistro(Sql.ToString()))
             {
                 InsUpd = TipoGrabacion.UPDATE.ToString();
                 Were = DevuelveWere(Ide);
@@ -190,7 +190,7 @@ namespace leerClientes
         /// </summary>
         private string DevuelveWere(bool ide)
         {
-            Subruti S = new Subruti();
+            Subruti Sub = new Subruti();
             StringBuilder Sql = new StringBuilder();
             if (ide)
                 Sql.Append(" WHERE  ReuIde=" + ReuIde.ToString());
@@ -205,9 +205,9 @@ namespace leerClientes
         /// </summary>
         public DataTable RecuperaEncab()
         {
-            ClassBaseDatos L = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             string Tabla_ = Tabla[0];
-            DataTable Dt = L.TablaConFiltro(Tabla_, "select * from " + Tabla_ + DevuelveWere(true));
+            DataTable Dt = Bd.TablaConFiltro(Tabla_, "select * from " + Tabla_ + DevuelveWere(true));
             ReuDt = Dt;
             Llenaclase(true);
             RecuperaDetalle(false);
@@ -218,9 +218,9 @@ namespace leerClientes
         /// </summary>
         public DataTable RecuperaEncabResu()
         {
-            ClassBaseDatos L = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             string Tabla_ = Tabla[0];
-            DataTable Dt = L.TablaConFiltro(Tabla_, "select ReuFecha,ReuIde,ReuRut,ReuTema from " + Tabla_ + " order by  ReuFecha desc");
+            DataTable Dt = Bd.TablaConFiltro(Tabla_, "select ReuFecha,ReuIde,ReuRut,ReuTema from " + Tabla_ + " order by  ReuFecha desc");
             return Dt;
         }
 
@@ -231,13 +231,13 @@ namespace leerClientes
         /// </summary>
         public DataTable RecuperaDetalle(bool Item)
         {
-            ClassBaseDatos L = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             StringBuilder Sql = new StringBuilder("select * from " + Tabla[1]);
             Sql.Append(" where ReuIde=" + ReuIde);
             if (Item)
                 Sql.Append(" and ReuTtem =" + ReuTtem);
             Sql.Append(" order by ReuTtem");
-            DataTable Dt = L.TablaConFiltro(Tabla[1], Sql.ToString());
+            DataTable Dt = Bd.TablaConFiltro(Tabla[1], Sql.ToString());
             if (Item)
             {
                 ReuDtDet = Dt;
@@ -309,29 +309,29 @@ namespace leerClientes
         /// </summary>
         public int BuscaFolio()
         {
-            int[] i = new int[3] { 0, 1, 1 };
+            int[] Items = new int[3] { 0, 1, 1 };
             StringBuilder Sql = new StringBuilder();
-            ClassBaseDatos L = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
 
             Sql.Append("select distinct ReuTtem from " + Tabla[1]);
             Sql.Append(" where ReuIde =" + ReuIde);
 
-            DataTable Dt = L.TablaConFiltro(Sql, "");
+            DataTable Dt = Bd.TablaConFiltro(Sql, "");
 
-            bool s = true;
+            bool Busca = true;
             
 
-            while (s)
+            while (Busca)
             {
-                DataRow[] R = Dt.Select("ReuTtem=" + i[2]);
+                DataRow[] Filas = Dt.Select("ReuTtem=" + Items[2]);
 
-                if (R.Length == 0)
+                if (Filas.Length == 0)
                     break;
                 
-                i[2] += 1;
+                Items[2] += 1;
             }
 
-            return i[2];
+            return Items[2];
         }
 
     }

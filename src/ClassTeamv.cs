@@ -95,18 +95,18 @@ namespace leerClientes
             // Sets InsUpd and Were. For an insert, Were is left empty so no filter reaches the
             // statement.
             ExisteRegistro();
-            Subruti S = new Subruti();
-            ClassBaseDatos L = new ClassBaseDatos();
-            _Graba = L.Graba(S.SqlGraba(Tabla, ISqlStr(Tabla), InsUpd, Were, true));
+            Subruti Sub = new Subruti();
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            _Graba = Bd.Graba(Sub.SqlGraba(Tabla, ISqlStr(Tabla), InsUpd, Were, true));
 
             return _Graba;
         }
 
         private string ExisteRegistro()
         {
-            ClassBaseDatos L = new ClassBaseDatos();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             were(false);
-            if (L.ExisteRegistro("SELECT COUNT(*) FROM " + Tabla + Were))
+            if (Bd.ExisteRegistro("SELECT COUNT(*) FROM " + Tabla + Were))
             {
                 InsUpd = TipoGrabacion.UPDATE.ToString();
                 were(false);
@@ -121,18 +121,18 @@ namespace leerClientes
         private string[,] ISqlStr(string Cual)
         {
             string[,] ISql;
-            Subruti S = new Subruti();
+            Subruti Sub = new Subruti();
 
-            ISql = new string[10, 3]{    {"RUT", RUT.ToString(),S.CampoTipo(RUT.GetType().ToString())},
-                                        {"DESDE",DESDE.ToString(),S.CampoTipo(DESDE.GetType().ToString())},
-                                        {"HASTA",HASTA.ToString(),S.CampoTipo(HASTA.GetType().ToString())},
-                                        {"CONTACTO", CONTACTO.ToString(),S.CampoTipo(CONTACTO.GetType().ToString())},
-                                          {"DESCRIP",DESCRIP.ToString(),S.CampoTipo(DESCRIP.GetType().ToString())},
-                                          {"TARIFA",TARIFA.ToString(),S.CampoTipo(TARIFA.GetType().ToString())},
-                                         {"UF",UF.ToString(),S.CampoTipo(UF.GetType().ToString())},
-                                         {"MONTO",MONTO.ToString(),S.CampoTipo(MONTO.GetType().ToString())},
-                                            {"FACT",FACT.ToString(),S.CampoTipo(FACT.GetType().ToString())},
-                                             {"PAGO",PAGO.ToString(),S.CampoTipo(PAGO.GetType().ToString())}};
+            ISql = new string[10, 3]{    {"RUT", RUT.ToString(),Sub.CampoTipo(RUT.GetType().ToString())},
+                                        {"DESDE",DESDE.ToString(),Sub.CampoTipo(DESDE.GetType().ToString())},
+                                        {"HASTA",HASTA.ToString(),Sub.CampoTipo(HASTA.GetType().ToString())},
+                                        {"CONTACTO", CONTACTO.ToString(),Sub.CampoTipo(CONTACTO.GetType().ToString())},
+                                          {"DESCRIP",DESCRIP.ToString(),Sub.CampoTipo(DESCRIP.GetType().ToString())},
+                                          {"TARIFA",TARIFA.ToString(),Sub.CampoTipo(TARIFA.GetType().ToString())},
+                                         {"UF",UF.ToString(),Sub.CampoTipo(UF.GetType().ToString())},
+                                         {"MONTO",MONTO.ToString(),Sub.CampoTipo(MONTO.GetType().ToString())},
+                                            {"FACT",FACT.ToString(),Sub.CampoTipo(FACT.GetType().ToString())},
+                                             {"PAGO",PAGO.ToString(),Sub.CampoTipo(PAGO.GetType().ToString())}};
 
 
 
@@ -148,8 +148,8 @@ namespace leerClientes
         {
             bool elim = true;
             were(false);
-            ClassBaseDatos L = new ClassBaseDatos();
-            if (L.EliminaRegistro(Tabla, Were))
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            if (Bd.EliminaRegistro(Tabla, Were))
               MessageBox.Show("Eliminación exitosa");
             else
               MessageBox.Show("no se pudo eliminar");
@@ -163,7 +163,7 @@ namespace leerClientes
         /// </summary>
         public void LlenaClase()
         {
-            Subruti S = new Subruti();
+            Subruti Sub = new Subruti();
 
             if (DtTEAMVIEW.Rows.Count > 0)
             {
@@ -218,17 +218,17 @@ namespace leerClientes
         {
             double decimaluf = 0;
 
-            StringBuilder output = new StringBuilder(Properties.Settings.Default.ServicioUf + Fecha.Day.ToString() + "-" + Fecha.Month.ToString() + "-" + Fecha.Year.ToString());
+            StringBuilder Direccion = new StringBuilder(Properties.Settings.Default.ServicioUf + Fecha.Day.ToString() + "-" + Fecha.Month.ToString() + "-" + Fecha.Year.ToString());
 
 
-            string engineVersion = @"{}";
+            string Respuesta = @"{}";
 
             using (System.Net.WebClient client = new System.Net.WebClient())
-                engineVersion = client.DownloadString(output.ToString());
-            if (engineVersion.IndexOf("valor") >= 0)
+                Respuesta = client.DownloadString(Direccion.ToString());
+            if (Respuesta.IndexOf("valor") >= 0)
             {
                 // The service writes the value with a decimal point, whatever the machine's culture.
-                decimaluf = Convert.ToDouble(engineVersion.Substring(engineVersion.IndexOf("valor") + 7, 8), System.Globalization.CultureInfo.InvariantCulture);
+                decimaluf = Convert.ToDouble(Respuesta.Substring(Respuesta.IndexOf("valor") + 7, 8), System.Globalization.CultureInfo.InvariantCulture);
             }
 
 
@@ -261,8 +261,8 @@ namespace leerClientes
         {
             bool rec = true;
             were(false);
-            ClassBaseDatos L = new ClassBaseDatos();
-            DtTEAMVIEW = L.TablaConFiltro(Tabla, "SELECT * FROM " + Tabla + " " + Were);
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            DtTEAMVIEW = Bd.TablaConFiltro(Tabla, "SELECT * FROM " + Tabla + " " + Were);
             if (DtTEAMVIEW.Rows.Count > 0)
                 LlenaClase();
             else

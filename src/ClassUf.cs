@@ -44,26 +44,26 @@ namespace leerClientes
         public ClassUf()
         {
 
-            ClassBaseDatos L = new ClassBaseDatos();
-            L.ValidaBd(Tablas.Uf.ToString());
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            Bd.ValidaBd(Tablas.Uf.ToString());
 
 
         }
         public bool Graba()
         {
             bool _Graba = true;
-            Subruti S = new Subruti();
+            Subruti Sub = new Subruti();
             ExisteRegistro();
-            ClassBaseDatos L = new ClassBaseDatos();
-            _Graba = L.Graba(S.SqlGraba(Tabla, ISqlStr(Tabla), InsUpd, Were, true));
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            _Graba = Bd.Graba(Sub.SqlGraba(Tabla, ISqlStr(Tabla), InsUpd, Were, true));
 
             return _Graba;
         }
 
         private string ExisteRegistro()
         {
-            ClassBaseDatos L = new ClassBaseDatos();
-            if (L.ExisteRegistro("SELECT COUNT(*) FROM " + Tabla + DevuelveWere()))
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            if (Bd.ExisteRegistro("SELECT COUNT(*) FROM " + Tabla + DevuelveWere()))
             {
                 InsUpd = TipoGrabacion.UPDATE.ToString();
                 Were = DevuelveWere();
@@ -82,12 +82,12 @@ namespace leerClientes
         /// </summary>
         private string DevuelveWere()
         {
-            Subruti S = new Subruti();
+            Subruti Sub = new Subruti();
             string Were = "";
             if (ClassParametros.BaseDatosDefecto == TipoBd.SqlServer.ToString())
-                Were = " WHERE  UfFecha='" + S.ConvfechaAno(UfFecha, true) + "'";
+                Were = " WHERE  UfFecha='" + Sub.ConvfechaAno(UfFecha, true) + "'";
             else if (ClassParametros.BaseDatosDefecto == TipoBd.Access.ToString())
-                Were = " WHERE  UfFecha=#" + S.ConvfechaAno(UfFecha) + "#";
+                Were = " WHERE  UfFecha=#" + Sub.ConvfechaAno(UfFecha) + "#";
             return Were;
         }
 
@@ -95,13 +95,13 @@ namespace leerClientes
         {
 
             bool elim = true;
-            Subruti S = new Subruti();
+            Subruti Sub = new Subruti();
 
             InsUpd = TipoGrabacion.DELETE.ToString();
             Were = DevuelveWere();
-            StringBuilder sql = new StringBuilder(S.SqlGraba(Tabla, ISqlStr(Tabla), InsUpd, Were, true));
-            ClassBaseDatos L = new ClassBaseDatos();
-            if (!L.EliminaRegistro(Tabla, Were))
+            StringBuilder sql = new StringBuilder(Sub.SqlGraba(Tabla, ISqlStr(Tabla), InsUpd, Were, true));
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            if (!Bd.EliminaRegistro(Tabla, Were))
                 elim = false;
             return elim;
 
@@ -110,19 +110,19 @@ namespace leerClientes
 
         public System.Data.DataTable UfDesdeExcel(string Archivo,string Hoja)
         {
-            Subruti S = new Subruti();
-            DataTable Dt = S.RecuperaHojaExcel(Archivo, Hoja);
+            Subruti Sub = new Subruti();
+            DataTable Dt = Sub.RecuperaHojaExcel(Archivo, Hoja);
             return Dt;
 
         }
         private string[,] ISqlStr(string Cual)
         {
-            Subruti S = new Subruti();
+            Subruti Sub = new Subruti();
 
             string[,] ISql = new string[2, 3] 
                 {
-                    {"UfFecha", UfFecha.ToString(),S.CampoTipo(UfFecha.GetType().ToString())},
-                    {"UfValor", UfValor.ToString(),S.CampoTipo(UfValor.GetType().ToString())}
+                    {"UfFecha", UfFecha.ToString(),Sub.CampoTipo(UfFecha.GetType().ToString())},
+                    {"UfValor", UfValor.ToString(),Sub.CampoTipo(UfValor.GetType().ToString())}
                };
 
             return ISql;
@@ -135,35 +135,35 @@ namespace leerClientes
         /// </summary>
         public System.Data.DataTable RecupAño(string Año)
         {
-            Subruti S = new Subruti();
-            ClassBaseDatos L = new ClassBaseDatos();
+            Subruti Sub = new Subruti();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             DataRow Dr;
             DataTable Dt = new DataTable();
             Dt.Columns.Add("Año", typeof(System.Int32));
             Dt.Columns.Add("Dia", typeof(System.Int32));
             for (int i = 1; i <= 12; i++)
-                Dt.Columns.Add("Mes" + S.mesp(i), typeof(System.Double));
+                Dt.Columns.Add("Mes" + Sub.mesp(i), typeof(System.Double));
             for (int i = 1; i <= 31; i++)
             {
                 Dr = Dt.NewRow();
                 Dr["Año"] = Año;
                 Dr["Dia"] = i;
                 for (int j = 1; j <= 12; j++)
-                    Dr["Mes" + S.mesp(j)] = 0;
+                    Dr["Mes" + Sub.mesp(j)] = 0;
                 Dt.Rows.Add(Dr);
             }
             StringBuilder Sql = new StringBuilder("Select * from " + Tabla);
             int AñoNum = Convert.ToInt32(Dt.Rows[0]["Año"]);
-            DataTable Dt1 = L.TablaConFiltro(Sql, " where year(UfFecha)=" + AñoNum.ToString());
+            DataTable Dt1 = Bd.TablaConFiltro(Sql, " where year(UfFecha)=" + AñoNum.ToString());
             DateTime Fecha = new DateTime();
             for (int j = 0; j < Dt1.Rows.Count; j++)
             {
                 Fecha = Convert.ToDateTime(Dt1.Rows[j]["UfFecha"].ToString());
                 // Dia runs 1 to 31 without repeats, so at most one row matches.
-                DataRow[] R = Dt.Select("Dia=" + Fecha.Day);
-                if (R.Length > 0)
+                DataRow[] Filas = Dt.Select("Dia=" + Fecha.Day);
+                if (Filas.Length > 0)
                 {
-                    R[0]["Mes" + S.mesp(Fecha.Month)] = Convert.ToDouble(Dt1.Rows[j]["UfValor"].ToString());
+                    Filas[0]["Mes" + Sub.mesp(Fecha.Month)] = Convert.ToDouble(Dt1.Rows[j]["UfValor"].ToString());
                 }
             }
             return Dt;
@@ -171,17 +171,17 @@ namespace leerClientes
 
         public double Devuelve(string Fecha)
         {
-            ClassBaseDatos L = new ClassBaseDatos();
-            Subruti S = new Subruti();
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            Subruti Sub = new Subruti();
             StringBuilder Sql = new StringBuilder("select UfValor from " + Tabla + " where   UfFecha=");
             double valor = 0;
 
             if (ClassParametros.BaseDatosDefecto == TipoBd.SqlServer.ToString())
-                Sql.Append("'" + S.ConvfechaAno(Convert.ToDateTime(Fecha), true) + "'");
+                Sql.Append("'" + Sub.ConvfechaAno(Convert.ToDateTime(Fecha), true) + "'");
             else if (ClassParametros.BaseDatosDefecto == TipoBd.Access.ToString())
-                Sql.Append(" #" + S.ConvfechaAno(Convert.ToDateTime(Fecha)) + "#");
+                Sql.Append(" #" + Sub.ConvfechaAno(Convert.ToDateTime(Fecha)) + "#");
 
-            DataTable DT = L.TablaConFiltro(Tabla, Sql.ToString());
+            DataTable DT = Bd.TablaConFiltro(Tabla, Sql.ToString());
             if (DT.Rows.Count > 0)
                 valor = Convert.ToDouble(DT.Rows[0]["UfValor"].ToString());
             return valor;
@@ -192,24 +192,24 @@ namespace leerClientes
         /// </summary>
         public DataTable Devuelve(string Fecha, string Fechah)
         {
-            DateTime[] f = new DateTime[2] { Convert.ToDateTime(Fecha), Convert.ToDateTime(Fechah) };
-            Subruti S = new Subruti();
-            ClassBaseDatos L = new ClassBaseDatos();
+            DateTime[] Fechas = new DateTime[2] { Convert.ToDateTime(Fecha), Convert.ToDateTime(Fechah) };
+            Subruti Sub = new Subruti();
+            ClassBaseDatos Bd = new ClassBaseDatos();
             StringBuilder Sql = new StringBuilder("select * from " + Tabla + " where  UfFecha>=");
 
             if (ClassParametros.BaseDatosDefecto == TipoBd.SqlServer.ToString())
             {
-                Sql.Append("'" + S.ConvfechaAno(f[0], true) + "'");
-                Sql.Append(" and  UfFecha <='" + S.ConvfechaAno(f[1], true) + "'");
+                Sql.Append("'" + Sub.ConvfechaAno(Fechas[0], true) + "'");
+                Sql.Append(" and  UfFecha <='" + Sub.ConvfechaAno(Fechas[1], true) + "'");
             }
             else if (ClassParametros.BaseDatosDefecto == TipoBd.Access.ToString())
             {
-                Sql.Append("#" + S.ConvfechaAno(f[0]) + "#");
-                Sql.Append(" and  UfFecha <=#" + S.ConvfechaAno(f[1]) + "#");
+                Sql.Append("#" + Sub.ConvfechaAno(Fechas[0]) + "#");
+                Sql.Append(" and  UfFecha <=#" + Sub.ConvfechaAno(Fechas[1]) + "#");
             }
 
             Sql.Append(" order by UfFecha");
-            DataTable DT = L.TablaConFiltro(Tabla, Sql.ToString());
+            DataTable DT = Bd.TablaConFiltro(Tabla, Sql.ToString());
             return DT;
         }
 
@@ -237,12 +237,12 @@ namespace leerClientes
         public Int64 DevResPeso(string MontoUf, string Fecha)
         {
             Int64 Resultado = 0;
-            double[] A = new double[3];
+            double[] Montos = new double[3];
             
-            A[0] = Devuelve(Fecha);
-            double.TryParse(MontoUf, out A[1]);
-            A[2] = A[1] * A[0];
-            Resultado = Convert.ToInt64(A[2]);
+            Montos[0] = Devuelve(Fecha);
+            double.TryParse(MontoUf, out Montos[1]);
+            Montos[2] = Montos[1] * Montos[0];
+            Resultado = Convert.ToInt64(Montos[2]);
 
 
             return Resultado;

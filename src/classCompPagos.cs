@@ -46,11 +46,11 @@ namespace leerClientes {
         int Mes = 1;
         public classCompPagos()
         {
-            ClassBaseDatos b = new ClassBaseDatos();
-            b.ValidaBd(Tabla);
+            ClassBaseDatos Bd = new ClassBaseDatos();
+            Bd.ValidaBd(Tabla);
             // The query only fetches the column layout; any rows it returns are cleared, and
             // AcceptChanges marks the empty table as unchanged.
-            Cbt = b.TablaConFiltro(Tabla, "select * from " + Tabla + " where cbtCliente=99");
+            Cbt = Bd.TablaConFiltro(Tabla, "select * from " + Tabla + " where cbtCliente=99");
             Cbt.Rows.Clear();
             Cbt.AcceptChanges();
         }
