@@ -406,7 +406,7 @@ namespace leerClientes
                 SSQL.Append(" WHERE (");
                 if (Pendientes)
                 {
-                    SSQL.Append(" PENSTA=1 ");
+                    SSQL.Append(" PENSTA=" + (int)CualPendiente.SoloPendientes + " ");
                     Filtro = true;
                 };
                 if (EnProceso)
@@ -414,7 +414,7 @@ namespace leerClientes
                     if (Filtro)
                         SSQL.Append(" OR ");
 
-                    SSQL.Append(" PENSTA=2 ");
+                    SSQL.Append(" PENSTA=" + (int)CualPendiente.EnProceso + " ");
                     Filtro = true;
                 };
                 if (Terminado)
@@ -422,7 +422,7 @@ namespace leerClientes
                     if (Filtro)
                         SSQL.Append(" OR ");
 
-                    SSQL.Append(" PENSTA=3 ");
+                    SSQL.Append(" PENSTA=" + (int)CualPendiente.Terminado + " ");
                     Filtro = true;
                 };
                 // With no status chosen, no task matches.
@@ -460,7 +460,7 @@ namespace leerClientes
                 SSQL.Append(" WHERE ");
                 if (Pendientes)
                 {
-                    SSQL.Append(" PENSTA=1 ");
+                    SSQL.Append(" PENSTA=" + (int)CualPendiente.SoloPendientes + " ");
                     Filtro = true;
                 };
                 if (EnProceso)
@@ -468,7 +468,7 @@ namespace leerClientes
                     if (Filtro)
                         SSQL.Append(" OR ");
 
-                    SSQL.Append(" PENSTA=2 ");
+                    SSQL.Append(" PENSTA=" + (int)CualPendiente.EnProceso + " ");
                     Filtro = true;
                 };
                 if (Terminado)
@@ -476,7 +476,7 @@ namespace leerClientes
                     if (Filtro)
                         SSQL.Append(" OR ");
 
-                    SSQL.Append(" PENSTA=3 ");
+                    SSQL.Append(" PENSTA=" + (int)CualPendiente.Terminado + " ");
                     Filtro = true;
                 };
                 // With no status chosen, no task matches.
@@ -566,7 +566,7 @@ namespace leerClientes
             int ContReg = 0;
             OleDbConnection Cnn = new OleDbConnection(ClassParametros.BaseDatosConexion);
             StringBuilder SSQL = new StringBuilder("SELECT COUNT(*) FROM PENDIENTES ");
-            SSQL.Append(" WHERE PENSTA <> 3");
+            SSQL.Append(" WHERE PENSTA <> " + (int)CualPendiente.Terminado);
 
             OleDbCommand Comd = new OleDbCommand(SSQL.ToString(), Cnn);
             Cnn.Open();
