@@ -99,7 +99,6 @@ namespace leerClientes
             Were = DevuelveWere();
             // Elimina los registros de la tabla 
             Sql = sbr.SqlGraba(Tabla,ISqlStr(), InsUpd, Were, true);
-            StringBuilder Sb = new StringBuilder(Sql);
             // The delete is done only through EliminaRegistro with the REGCBT filter; the SQL
             // built above does not reach the database.
             if (bd.EliminaRegistro(Tabla,Were) == false) { Resp = false; }
@@ -211,7 +210,7 @@ REGCBT = 0;
             Dt.Columns.Add("Resp", typeof(int));
             int[] Val = new int[6];
             classCompPagos Cl = new classCompPagos();
-            DataTable Dtx = Cl.RecuperaTabla();
+            DataTable Cbte = Cl.RecuperaTabla();
             // Rows arrive newest first, so walking from the last index up makes the running
             // balance accumulate from the oldest movement forward. Val[0] is never reset, so each
             // SALDO is the sum of all older rows plus this one; for example, deposits 100 then 50
@@ -229,10 +228,10 @@ REGCBT = 0;
                 // checked only on the debit side.
                 if (Val[1] > 0)
                 {
-                    int.TryParse(Dtx.Compute("SUM(cbtDebe)", "cbtNumero=" + Dt.Rows[i]["REGCBT"].ToString()).ToString(), out Val[3]);
+                    int.TryParse(Cbte.Compute("SUM(cbtDebe)", "cbtNumero=" + Dt.Rows[i]["REGCBT"].ToString()).ToString(), out Val[3]);
                 }
                 else {
-                    int.TryParse(Dtx.Compute("SUM(cbtHaber)", "cbtNumero=" + Dt.Rows[i]["REGCBT"].ToString()).ToString(), out Val[3]);
+                    int.TryParse(Cbte.Compute("SUM(cbtHaber)", "cbtNumero=" + Dt.Rows[i]["REGCBT"].ToString()).ToString(), out Val[3]);
                 }
 
                 Val[0] = Val[0] + (Val[1] - Val[2]);

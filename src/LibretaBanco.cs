@@ -124,7 +124,7 @@ namespace leerClientes
 
             // The row is found by REGCBT alone. REGCBT 42 gives " WHERE  REGCBT=42", and an unset
             // 0 matches REGCBT=0.
-            sb.Append(" WHERE  REGCBT=" + REGCBT.ToString() + "");
+            sb.Append(" WHERE  REGCBT=" + REGCBT.ToString());
 
             return sb.ToString();
         }
