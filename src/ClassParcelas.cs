@@ -251,7 +251,7 @@ namespace leerClientes
             // Called for its side effect of refreshing ParcDts, which the loop below reads.
             RecuperaTabla();
 
-            DataRow Dw,Dc;
+            DataRow Dw;
             DataRow[] Dwa;
             for (int i = 0; i < ParcDts.Rows.Count; i++)
             {
