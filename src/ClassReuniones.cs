@@ -190,7 +190,6 @@ namespace leerClientes
         /// </summary>
         private string DevuelveWere(bool ide)
         {
-            Subruti Sub = new Subruti();
             StringBuilder Sql = new StringBuilder();
             if (ide)
                 Sql.Append(" WHERE  ReuIde=" + ReuIde.ToString());

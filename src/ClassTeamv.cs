@@ -163,7 +163,6 @@ namespace leerClientes
         /// </summary>
         public void LlenaClase()
         {
-            Subruti Sub = new Subruti();
 
             if (DtTEAMVIEW.Rows.Count > 0)
             {
